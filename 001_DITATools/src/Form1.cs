@@ -574,13 +574,13 @@ namespace DITA_Tools
 
         private void notifyIcon1_MouseDoubleClick_1(object sender, MouseEventArgs e)
         {
-            if (this.Opacity == 0)
-            { //Form is hidden
-                FadeOutform();
+            if (this.Opacity < 0.1)
+            { //Form is hidden (a fade out leaves the opacity a hair above 0)
+                FadeInForm();
             }
             else //Form shows
             {
-                FadeInForm();
+                FadeOutform();
             }
         }
 

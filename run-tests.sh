@@ -5,7 +5,7 @@ set -e
 cd "$(dirname "$0")"
 dotnet build tests/Tests.csproj
 work=$(mktemp -d)
-trap 'rm -rf "$work"' EXIT
+trap 'pkill -f "stubs/(https|ftp)_server.py"; rm -rf "$work"' EXIT
 mkdir -p "$work/home" "$work/config" "$work/data" "$work/tmp"
 export STANDINS="$work/standins"
 stubs/servers.sh

@@ -28,3 +28,4 @@ grep -qF "127.0.0.1 $names" /etc/hosts || echo "127.0.0.1 $names" >> /etc/hosts
 
 [ -f "$here/.certs/Setup.exe" ] || mcs -nologo -out:"$here/.certs/Setup.exe" "$here/Setup.cs"
 cp "$here/.certs/Setup.exe" "$here/www/DITATools/DITAToolsSetup.exe"
+cp "$here/.certs/Setup.exe" "$here/www/InfoDev/InfoDev_Tools/PubAssistFTP/PubAssistFTPSetup.exe"

@@ -15,6 +15,7 @@ using System.Windows.Forms;
 sealed class Dialogs : IDisposable
 {
     public readonly List<string> Seen = new List<string>();
+    public event Action<string> Answered;
     readonly Queue<object> answers;
     readonly HashSet<Form> handled = new HashSet<Form>();
     readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -48,7 +49,7 @@ sealed class Dialogs : IDisposable
             object owner = UI.Field(form, "owner");
             if (owner is FileDialog file)
             {
-                Seen.Add(file.Title);
+                Record(file.Title);
                 if (answer is string path)
                 {
                     ((ComboBox)UI.Field(file, "fileNameComboBox")).Text = path;
@@ -59,25 +60,31 @@ sealed class Dialogs : IDisposable
             }
             else if (owner is FolderBrowserDialog folder)
             {
-                Seen.Add(folder.Description);
+                Record(folder.Description);
                 if (answer is string path)
                     UI.SetField(folder, "selectedPath", path);
                 form.DialogResult = answer is string ? DialogResult.OK : DialogResult.Cancel;
             }
             else if (form.GetType().Name == "MessageBoxForm")
             {
-                Seen.Add(form.Text + ": " + UI.Field(form, "msgbox_text"));
+                Record(form.Text + ": " + UI.Field(form, "msgbox_text"));
                 form.DialogResult = answer as DialogResult? ?? DialogResult.OK;
             }
             else
             {
-                Seen.Add(form.Text);
+                Record(form.Text);
                 if (answer is Action<Form> act)
                     act(form);
                 else
                     form.DialogResult = answer as DialogResult? ?? DialogResult.Cancel;
             }
         }
+    }
+
+    void Record(string dialog)
+    {
+        Seen.Add(dialog);
+        Answered?.Invoke(dialog);
     }
 
     public void Dispose()

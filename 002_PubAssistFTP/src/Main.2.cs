@@ -148,7 +148,7 @@ namespace PubAssist_FTP
 
         private void button2_Click(object sender, EventArgs e)
         {
-            SurveyCreator formSurvey = new SurveyCreator();
+            Survey formSurvey = new Survey();
             formSurvey.ShowDialog();
         }
 

@@ -224,6 +224,7 @@ namespace PubAssist_FTP
                                 // The backup is taken before any rewrite, so a failed migration
                                 // can be restored. The overwrite flag means each run replaces the
                                 // previous backup file.
+                                System.IO.Directory.CreateDirectory(Globals.Path_ProfilesFolder);
                                 File.Copy(DefaultProfilesPath, Globals.Path_ProfilesFolder + "\\profiles_paf_backup.xml", true);
                                 MessageBox.Show(msg, title);
 
@@ -644,7 +645,7 @@ namespace PubAssist_FTP
             }
             else
             {
-                SurveyTimespan s = new SurveyTimespan();
+                Survey s = new Survey();
                 s.ShowDialog();
             }
 

@@ -226,6 +226,11 @@ namespace PubAssist_FTP
         public string server_ip { get; private set; }
 
         /// <summary>
+        /// The profiles file; the restore handlers copy the chosen backup to exactly this path.
+        /// </summary>
+        string DefaultProfilesPath = Application.UserAppDataPath + "\\profiles_paf.xml";
+
+        /// <summary>
         /// This field initializer runs a DNS lookup when Main is constructed, before
         /// InitializeComponent. If the lookup throws, the form is never created.
         /// </summary>

@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using PubAssist_FTP;
+
+/// <summary>
+/// Starts PubAssist FTP's Main as Program does, with fresh settings, profiles and logs.
+/// </summary>
+public abstract class PubAssistFixture : IDisposable
+{
+    protected static readonly Assembly App = typeof(Main).Assembly;
+    protected static readonly Type Globals = App.GetType("PubAssist_FTP.Globals");
+    protected static readonly string Version = App.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion;
+    protected static readonly string Documents = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+    /// <summary>Application.UserAppDataPath as the program sees it.</summary>
+    protected static readonly string DataFolder = Path.GetDirectoryName(((string)UI.Static(Globals, "DefaultErrorLogPath")).Replace('\\', '/'));
+    protected static readonly string ProfilesFile = Path.Combine(DataFolder, "profiles_paf.xml");
+    protected static readonly string ErrorLogFile = Path.Combine(DataFolder, "errorlog_paf.txt");
+    protected static readonly string PublishLogFile = Path.Combine(Documents, "PubAssistPublishLog.txt");
+    /// <summary>The working folder, a copy of stubs/windows: C:/Windows/System32/drivers/etc/hosts and C:/temp.</summary>
+    protected static readonly string WindowsFolder = Path.Combine(UI.StandIns, "windows");
+    protected static readonly string VersionFile = Path.Combine(UI.StandIns, "www", "InfoDev", "InfoDev_Tools", "PubAssistFTP", "version.txt");
+
+    protected Main main;
+
+    protected static ApplicationSettingsBase Settings
+    {
+        get { return (ApplicationSettingsBase)App.GetType("PubAssist_FTP.Properties.Settings").GetProperty("Default").GetValue(null); }
+    }
+
+    protected PubAssistFixture()
+    {
+        Settings.Reset();
+        Settings.Reload();
+        foreach (string file in new[] { ProfilesFile, ErrorLogFile, PublishLogFile })
+            File.Delete(file);
+        File.WriteAllText(VersionFile, Version);
+        UI.SetStatic(Globals, "DoubleClickedFile", "");
+        Environment.CurrentDirectory = WindowsFolder;
+    }
+
+    public virtual void Dispose()
+    {
+        main?.Dispose();
+        File.WriteAllText(VersionFile, Version);
+    }
+
+    /// <summary>Shows Main as Program runs it and returns the dialogs its start opened.</summary>
+    protected List<string> Start(params object[] answers)
+    {
+        SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        main = new Main();
+        return Dialogs.Answer(() => main.Show(), answers);
+    }
+
+    protected T C<T>(string name)
+    {
+        return UI.Get<T>(main, name);
+    }
+
+    protected static void WriteProfiles(params string[][] profiles)
+    {
+        Directory.CreateDirectory(DataFolder);
+        new XDocument(new XElement("Profiles", profiles.Select(p =>
+            new XElement("Profile", new XElement("Name", p[0]), new XElement("Source", p[1]), new XElement("Server", p[2]))))).Save(ProfilesFile);
+    }
+
+    /// <summary>The profiles saved in a profiles file, as Name|Source|Server.</summary>
+    protected static string[] SavedProfiles(string file = null)
+    {
+        return XDocument.Load(file ?? ProfilesFile).Descendants("Profile")
+            .Select(p => p.Element("Name").Value + "|" + p.Element("Source").Value + "|" + p.Element("Server").Value).ToArray();
+    }
+
+    /// <summary>The profiles in the list on screen, as Name|Source|Server.</summary>
+    protected string[] ListedProfiles()
+    {
+        return C<ListView>("lstProfiles1").Items.Cast<ListViewItem>()
+            .Select(i => i.SubItems[0].Text + "|" + i.SubItems[1].Text + "|" + i.SubItems[2].Text).ToArray();
+    }
+
+    protected void Select(int index)
+    {
+        var list = C<ListView>("lstProfiles1");
+        list.SelectedItems.Clear();
+        list.Items[index].Focused = true;
+        list.Items[index].Selected = true;
+    }
+}

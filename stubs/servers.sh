@@ -10,8 +10,8 @@ pkill -f "stubs/(https|ftp)_server.py" 2>/dev/null || true
 sleep 0.5
 rm -rf "$STANDINS" && mkdir -p "$STANDINS"
 cp -r "$here/www" "$STANDINS/www"
-nohup /usr/bin/python3 "$here/https_server.py" "$STANDINS/www" "$here/.certs/server.pem" > "$STANDINS/https.log" 2>&1 &
-nohup /usr/bin/python3 "$here/ftp_server.py" "$STANDINS/ftp" "$here/.certs/server.pem" > "$STANDINS/ftp.log" 2>&1 &
+nohup /usr/bin/python3 "$here/https_server.py" "$STANDINS/www" /var/lib/stand-in-certs/server.pem > "$STANDINS/https.log" 2>&1 &
+nohup /usr/bin/python3 "$here/ftp_server.py" "$STANDINS/ftp" /var/lib/stand-in-certs/server.pem > "$STANDINS/ftp.log" 2>&1 &
 for port in 443 990; do
     for i in $(seq 50); do
         (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null && break

@@ -1,15 +1,16 @@
 #!/bin/sh
 # Stand-in set-up for the servers the programs call (idempotent): one private CA that Mono
-# trusts, one server certificate for every host name the code names, /etc/hosts lines that
+# trusts, one server certificate for every host name the code names (both made once for this
+# machine, in /var/lib/stand-in-certs, whichever checkout runs this), /etc/hosts lines that
 # point those names at this machine, and the setup program that the update servers hand out.
 set -e
 here=$(cd "$(dirname "$0")" && pwd)
-certs="$here/.certs"
+certs=/var/lib/stand-in-certs
 names="ftp.publishing.example ftp.docs-host.example cmsftp.publishing.example docs.example docs-portal.example documentation.example"
 
 if [ ! -f "$certs/server.pem" ]; then
     mkdir -p "$certs"
-    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=Stand-in CA" \
+    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=Stand-in CA $(date +%s)" \
         -addext "basicConstraints=critical,CA:TRUE" -addext "keyUsage=critical,keyCertSign,cRLSign" \
         -keyout "$certs/ca.key" -out "$certs/ca.crt" 2>/dev/null
     openssl req -newkey rsa:2048 -nodes -subj "/CN=docs.example" \
@@ -26,6 +27,5 @@ if ! cmp -s "$certs/ca.crt" /usr/local/share/ca-certificates/stand-in-ca.crt; th
 fi
 grep -qF "127.0.0.1 $names" /etc/hosts || echo "127.0.0.1 $names" >> /etc/hosts
 
-[ -f "$here/.certs/Setup.exe" ] || mcs -nologo -out:"$here/.certs/Setup.exe" "$here/Setup.cs"
-cp "$here/.certs/Setup.exe" "$here/www/DITATools/DITAToolsSetup.exe"
-cp "$here/.certs/Setup.exe" "$here/www/InfoDev/InfoDev_Tools/PubAssistFTP/PubAssistFTPSetup.exe"
+mcs -nologo -out:"$here/www/DITATools/DITAToolsSetup.exe" "$here/Setup.cs"
+cp "$here/www/DITATools/DITAToolsSetup.exe" "$here/www/InfoDev/InfoDev_Tools/PubAssistFTP/PubAssistFTPSetup.exe"

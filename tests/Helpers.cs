@@ -10,7 +10,8 @@ using System.Windows.Forms;
 /// <summary>
 /// Answers the modal dialogs that the program opens, in the order they open: a DialogResult for
 /// a message box or a form, a path (or null for Cancel) for a file or folder dialog, an
-/// Action&lt;Form&gt; for a form of the program's own. Each dialog is recorded as "caption: text".
+/// Action&lt;Form&gt; for a form of the program's own (run from the dialog's own message loop, so it
+/// may open further dialogs). Each dialog is recorded as "caption: text".
 /// </summary>
 sealed class Dialogs : IDisposable
 {
@@ -74,7 +75,7 @@ sealed class Dialogs : IDisposable
             {
                 Record(form.Text);
                 if (answer is Action<Form> act)
-                    act(form);
+                    form.BeginInvoke(act, form);
                 else
                     form.DialogResult = answer as DialogResult? ?? DialogResult.Cancel;
             }

@@ -67,8 +67,33 @@ public abstract class PubAssistFixture : IDisposable
     protected static void WriteProfiles(params string[][] profiles)
     {
         Directory.CreateDirectory(DataFolder);
+        WriteProfilesTo(ProfilesFile, profiles);
+    }
+
+    protected static void WriteProfilesTo(string file, params string[][] profiles)
+    {
         new XDocument(new XElement("Profiles", profiles.Select(p =>
-            new XElement("Profile", new XElement("Name", p[0]), new XElement("Source", p[1]), new XElement("Server", p[2]))))).Save(ProfilesFile);
+            new XElement("Profile", new XElement("Name", p[0]), new XElement("Source", p[1]), new XElement("Server", p[2]))))).Save(file);
+    }
+
+    protected void Click(string name)
+    {
+        UI.Click(UI.Field(main, name));
+    }
+
+    protected static Action<Form> ClickButton(string text)
+    {
+        return form => UI.Click(AllControls(form).OfType<Button>().First(b => b.Text == text));
+    }
+
+    protected static IEnumerable<Control> AllControls(Control parent)
+    {
+        foreach (Control child in parent.Controls)
+        {
+            yield return child;
+            foreach (Control grandchild in AllControls(child))
+                yield return grandchild;
+        }
     }
 
     /// <summary>The profiles saved in a profiles file, as Name|Source|Server.</summary>

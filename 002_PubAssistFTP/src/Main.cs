@@ -637,8 +637,9 @@ namespace PubAssist_FTP
                 var item = lstProfiles1.Items.Add(txtProfileName.Text);
                 item.SubItems.Add(txtProfileSource.Text);
                 item.SubItems.Add(txtServerFolder.Text);
-                // The new profile is selected so that the publish actions, which require a
-                // selection, act on it at once.
+                // The new profile is focused and selected so that the publish actions, which
+                // require a selection, act on it at once (the selection handler reads the focused item).
+                item.Focused = true;
                 item.Selected = true;
                 lstProfiles1.Focus();
 

@@ -19,11 +19,15 @@ sealed class Dialogs : IDisposable
     public event Action<string> Answered;
     readonly Queue<object> answers;
     readonly HashSet<Form> handled = new HashSet<Form>();
+    readonly List<Form> programDialogs = new List<Form>();
+    readonly Dictionary<Form, Stopwatch> opened = new Dictionary<Form, Stopwatch>();
     readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
 
     public Dialogs(params object[] answers)
     {
         this.answers = new Queue<object>(answers);
+        // Dialogs already open belong to whoever opened them.
+        handled.UnionWith(Application.OpenForms.Cast<Form>());
         timer.Tick += (s, e) => AnswerOpenDialogs();
         timer.Start();
     }
@@ -45,9 +49,14 @@ sealed class Dialogs : IDisposable
         {
             if (!form.Modal || !form.Visible || handled.Contains(form))
                 continue;
+            object owner = UI.Field(form, "owner");
+            if (!opened.ContainsKey(form))
+                opened[form] = Stopwatch.StartNew();
+            // Mono's file dialog fills its view from a thread of its own, which fails if the dialog is already gone.
+            if (owner is FileDialog && opened[form].ElapsedMilliseconds < 1000)
+                continue;
             handled.Add(form);
             object answer = answers.Count > 0 ? answers.Dequeue() : null;
-            object owner = UI.Field(form, "owner");
             if (owner is FileDialog file)
             {
                 Record(file.Title);
@@ -74,6 +83,7 @@ sealed class Dialogs : IDisposable
             else
             {
                 Record(form.Text);
+                programDialogs.Add(form);
                 if (answer is Action<Form> act)
                     form.BeginInvoke(act, form);
                 else
@@ -92,6 +102,10 @@ sealed class Dialogs : IDisposable
     {
         timer.Stop();
         timer.Dispose();
+        // The program leaves its closed dialogs to finalizers, which must not run after X is gone.
+        foreach (Form form in programDialogs)
+            if (!form.Visible)
+                form.Dispose();
     }
 }
 

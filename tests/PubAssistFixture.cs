@@ -27,6 +27,13 @@ public abstract class PubAssistFixture : IDisposable
     protected static readonly string WindowsFolder = Path.Combine(UI.StandIns, "windows");
     protected static readonly string VersionFile = Path.Combine(UI.StandIns, "www", "InfoDev", "InfoDev_Tools", "PubAssistFTP", "version.txt");
 
+    /// <summary>The FTP stand-in's folders, one for each environment.</summary>
+    protected static readonly string FtpRoot = Path.Combine(UI.StandIns, "ftp");
+    protected static readonly string ArchiveFolder = Path.Combine(FtpRoot, "staging", "~Archives", "ProductionArchives");
+    /// <summary>Globals as the program starts with them; each test starts from them again.</summary>
+    static readonly Dictionary<FieldInfo, object> StartingGlobals = Globals.GetFields(BindingFlags.Public | BindingFlags.Static)
+        .Where(f => !f.IsLiteral && !f.IsInitOnly).ToDictionary(f => f, f => f.GetValue(null));
+
     protected Main main;
 
     protected static ApplicationSettingsBase Settings
@@ -41,7 +48,16 @@ public abstract class PubAssistFixture : IDisposable
         foreach (string file in new[] { ProfilesFile, ErrorLogFile, PublishLogFile })
             File.Delete(file);
         File.WriteAllText(VersionFile, Version);
-        UI.SetStatic(Globals, "DoubleClickedFile", "");
+        foreach (var global in StartingGlobals)
+            global.Key.SetValue(null, global.Value);
+        foreach (string environment in new[] { "development", "testing", "staging", "production" })
+        {
+            string folder = Path.Combine(FtpRoot, environment);
+            if (Directory.Exists(folder))
+                Directory.Delete(folder, true);
+            Directory.CreateDirectory(folder);
+        }
+        Directory.CreateDirectory(ArchiveFolder);
         Environment.CurrentDirectory = WindowsFolder;
     }
 
@@ -74,6 +90,25 @@ public abstract class PubAssistFixture : IDisposable
     {
         new XDocument(new XElement("Profiles", profiles.Select(p =>
             new XElement("Profile", new XElement("Name", p[0]), new XElement("Source", p[1]), new XElement("Server", p[2]))))).Save(file);
+    }
+
+    /// <summary>Writes the files (relative paths, / separated) under a folder and returns the folder.</summary>
+    protected static string MakeFiles(string folder, params string[] files)
+    {
+        foreach (string file in files)
+        {
+            string path = Path.Combine(folder, file);
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllText(path, "content of " + file);
+        }
+        return folder;
+    }
+
+    /// <summary>The files under a folder, relative and / separated, sorted.</summary>
+    protected static string[] FilesUnder(string folder)
+    {
+        return Directory.GetFiles(folder, "*", SearchOption.AllDirectories)
+            .Select(f => f.Substring(folder.Length + 1).Replace('\\', '/')).OrderBy(f => f, StringComparer.Ordinal).ToArray();
     }
 
     protected void Click(string name)

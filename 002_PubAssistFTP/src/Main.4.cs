@@ -612,6 +612,8 @@ namespace PubAssist_FTP
                 Globals.SelectedProfileName = txtProfileName.Text;
                 Globals.SelectedProfileSourceFolder = txtProfileSource.Text;
                 Globals.SelectedProfileServerFolder = txtServerFolder.Text;
+                // A profile holds one server folder for every environment.
+                Globals.SelectedProfileDevelopmentFolder = Globals.SelectedProfileTestingFolder = Globals.SelectedProfileStagingFolder = Globals.SelectedProfileProdFolder = txtServerFolder.Text;
 
                 // populate survey label variables with selections
                 lblSurveyProfileName.Text = txtProfileName.Text;

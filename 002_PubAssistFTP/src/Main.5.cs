@@ -359,6 +359,7 @@ namespace PubAssist_FTP
         private void CheckForValidSourceLocation()
         {
             string sourcePath = txtProfileSource.Text;
+            Globals.ValidSourceLocation = true;
             if (!Directory.Exists(sourcePath))
             {              
                 MessageBox.Show("The text in your Source location for the chosen profile does not appear to be valid." + Environment.NewLine +

@@ -76,9 +76,6 @@ namespace PubAssist_FTP
             }
             catch (Exception ex)
             {
-                // Get the exception code.
-                Marshal.GetExceptionCode();
-
                 // Process the log of exceptions generated.
                 AppendErrorLog(ex.ToString());
 
@@ -125,9 +122,6 @@ namespace PubAssist_FTP
                 }
                 catch (Exception ex)
                 {
-                    // Get the exception code.
-                    Marshal.GetExceptionCode();
-
                     // Process the log of exceptions generated.
                     AppendErrorLog(ex.ToString());
 
@@ -234,9 +228,6 @@ namespace PubAssist_FTP
             }
             catch (Exception ex)
             {
-                // Get the exception code.
-                Marshal.GetExceptionCode();
-
                 // Process the log of exceptions generated.
                 AppendErrorLog(ex.ToString());
 
@@ -411,9 +402,6 @@ namespace PubAssist_FTP
             }
             catch (Exception ex)
             {
-                // Get the exception code.
-                Marshal.GetExceptionCode();
-
                 // Process the log of exceptions generated.
                 AppendErrorLog(ex.ToString());
 
@@ -476,9 +464,6 @@ namespace PubAssist_FTP
             }
             catch (Exception ex)
             {
-                // Get the exception code.
-                Marshal.GetExceptionCode();
-
                 // Process the log of exceptions generated.
                 AppendErrorLog(ex.ToString());
             }
@@ -501,9 +486,6 @@ namespace PubAssist_FTP
             }
             catch (Exception ex)
             {
-                // Get the exception code.
-                Marshal.GetExceptionCode();
-
                 // Process the log of exceptions generated.
                 AppendErrorLog(ex.ToString());
             }
@@ -535,9 +517,6 @@ namespace PubAssist_FTP
                     }
                     catch (Exception ex)
                     {
-                        // Get the exception code.
-                        Marshal.GetExceptionCode();
-
                         // Process the log of exceptions generated.
                         AppendErrorLog(ex.ToString());
                     }
@@ -550,9 +529,6 @@ namespace PubAssist_FTP
             }
             catch (Exception ex)
             {
-                // Get the exception code.
-                Marshal.GetExceptionCode();
-
                 // Process the log of exceptions generated.
                 AppendErrorLog(ex.ToString());
             }
@@ -821,9 +797,6 @@ namespace PubAssist_FTP
             }
             catch (Exception ex)
             {
-                // Get the exception code.
-                Marshal.GetExceptionCode();
-
                 // Process the log of exceptions generated.
                 AppendErrorLog(ex.ToString());
 
@@ -996,9 +969,6 @@ namespace PubAssist_FTP
             }
             catch (Exception ex)
             {
-                // Get the exception code.
-                Marshal.GetExceptionCode();
-
                 // Process the log of exceptions generated.
                 AppendErrorLog(ex.ToString());
 
@@ -1089,9 +1059,6 @@ namespace PubAssist_FTP
                 }
                 catch (Exception ex)
                 {
-                    // Get the exception code.
-                    Marshal.GetExceptionCode();
-
                     // Process the log of exceptions generated.
                     AppendErrorLog(ex.ToString());
 

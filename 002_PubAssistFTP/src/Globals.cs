@@ -160,8 +160,7 @@ namespace PubAssist_FTP
         public static string Panel2FeatureDisplayed = "";
 
         /// <summary>
-        /// Starts as true, so the source location counts as valid until some check sets it to
-        /// false.
+        /// Starts as true; each source location check sets it for the publish that follows.
         /// </summary>
         public static bool ValidSourceLocation = true;
         public static string SelectedLowEnvFolder = "";

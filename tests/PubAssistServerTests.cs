@@ -135,7 +135,7 @@ public class PubAssistServerTests : PubAssistFixture
     }
 
     [Fact]
-    public void SurveyCreator_InstallsAndRemovesTheSurvey_CreatesTheQuestionTable()
+    public void SurveyCreator_InstallsAndRemovesTheSurvey_ResetsTheQuestions()
     {
         foreach (string environment in new[] { "staging", "production" })
             Directory.CreateDirectory(Path.GetDirectoryName(SurveyOn(environment)));
@@ -143,9 +143,7 @@ public class PubAssistServerTests : PubAssistFixture
         Start();
         Assert.Equal(new[] { "PubAssist FTP: You must select a profile." }, Dialogs.Answer(() => Click("newTransformationToolStripMenuItem")));
         Select(0);
-        bool installed = false, removed = false;
-        string[] rows = null;
-        int combos = 0;
+        bool installed = false, removed = false, reset = false;
         Action<Form> create = survey =>
         {
             UI.Click(UI.Get<CheckBox>(survey, "chkDefaultSurvey"));
@@ -154,17 +152,13 @@ public class PubAssistServerTests : PubAssistFixture
             UI.Click(UI.Get<CheckBox>(survey, "cbStaging"));
             UI.Click(UI.Get<CheckBox>(survey, "cbProduction"));
             UI.Click(UI.Get<Button>(survey, "btnProcess"));
-            installed = File.Exists(SurveyOn("staging")) && File.Exists(SurveyOn("production"));
+            installed = File.Exists(SurveyOn("production")) && File.ReadAllText(SurveyOn("staging")).Contains("How well does this product meet your needs?");
             UI.Click(UI.Get<CheckBox>(survey, "cbRemoveRibbon"));
             UI.Click(UI.Get<Button>(survey, "btnProcess"));
             removed = !File.Exists(SurveyOn("staging")) && !File.Exists(SurveyOn("production"));
 
             UI.Click(UI.Get<Button>(survey, "btnReset"));
-            UI.Get<TrackBar>(survey, "trackBar1").Value = 3;
-            UI.Click(UI.Get<Button>(survey, "btnCreate"));
-            var table = UI.Get<TableLayoutPanel>(survey, "tableLayoutPanel1");
-            rows = table.Controls.OfType<Label>().Select(l => l.Text).ToArray();
-            combos = table.Controls.OfType<ComboBox>().Count(c => c.Items.Cast<string>().SequenceEqual(new[] { "High", "Likely", "Satisfied", "Well" }));
+            reset = UI.Get<TrackBar>(survey, "trackBar1").Value == 1 && !UI.Get<TextBox>(survey, "txtQ2").Visible && !UI.Get<CheckBox>(survey, "chkDefaultSurvey").Checked;
             UI.Click(UI.Get<Button>(survey, "btnClose"));
         };
 
@@ -174,8 +168,7 @@ public class PubAssistServerTests : PubAssistFixture
             ": The Survey Ribbon file has been successfully removed from your documentation's folder(s)." }, seen);
         Assert.True(installed);
         Assert.True(removed);
-        Assert.Equal(new[] { "Q 1:", "Q 2:", "Q 3:" }, rows);
-        Assert.Equal(2, combos);
+        Assert.True(reset);
         File.Delete(Path.Combine(Application.StartupPath, "survey.php"));
     }
 

@@ -38,7 +38,6 @@ namespace PubAssist_FTP
             this.txtQ9 = new System.Windows.Forms.TextBox();
             this.txtQ10 = new System.Windows.Forms.TextBox();
             this.btnReset = new System.Windows.Forms.Button();
-            this.btnCreate = new System.Windows.Forms.Button();
             this.chkDefaultSurvey = new System.Windows.Forms.CheckBox();
             this.onlineHelpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -332,16 +331,6 @@ namespace PubAssist_FTP
             this.toolTip1.SetToolTip(this.btnReset, "Reset form");
             this.btnReset.UseVisualStyleBackColor = true;
             this.btnReset.Click += new System.EventHandler(this.btnReset_Click);
-            // 
-            // btnCreate
-            // 
-            this.btnCreate.Location = new System.Drawing.Point(343, 20);
-            this.btnCreate.Name = "btnCreate";
-            this.btnCreate.Size = new System.Drawing.Size(60, 32);
-            this.btnCreate.Text = "Create";
-            this.toolTip1.SetToolTip(this.btnCreate, "Create the question rows");
-            this.btnCreate.UseVisualStyleBackColor = true;
-            this.btnCreate.Click += new System.EventHandler(this.btnCreate_Click_1);
             // 
             // chkDefaultSurvey
             // 
@@ -674,7 +663,7 @@ namespace PubAssist_FTP
             this.trackBar1.Location = new System.Drawing.Point(15, 26);
             this.trackBar1.Minimum = 1;
             this.trackBar1.Name = "trackBar1";
-            this.trackBar1.Size = new System.Drawing.Size(320, 45);
+            this.trackBar1.Size = new System.Drawing.Size(371, 45);
             this.trackBar1.TabIndex = 1;
             this.trackBar1.Value = 1;
             this.trackBar1.Scroll += new System.EventHandler(this.trackBar1_Scroll);
@@ -682,7 +671,6 @@ namespace PubAssist_FTP
             // grpSurveyQuestions
             // 
             this.grpSurveyQuestions.Controls.Add(this.btnReset);
-            this.grpSurveyQuestions.Controls.Add(this.btnCreate);
             this.grpSurveyQuestions.Controls.Add(this.chkDefaultSurvey);
             this.grpSurveyQuestions.Controls.Add(this.tableLayoutPanel1);
             this.grpSurveyQuestions.Controls.Add(this.trackBar1);
@@ -790,7 +778,6 @@ namespace PubAssist_FTP
         private System.Windows.Forms.TextBox txtQ9;
         private System.Windows.Forms.TextBox txtQ10;
         private System.Windows.Forms.Button btnReset;
-        private System.Windows.Forms.Button btnCreate;
         private System.Windows.Forms.Label label2;
     }
 }

@@ -113,11 +113,19 @@ public class PubAssistStartTests : PubAssistFixture
 /// <summary>Run by Start_OldLayoutProfiles_OnNoTheProgramEndsAndKeepsTheFile in a process of its own.</summary>
 public class PubAssistChild
 {
-    [Fact]
+    /// <summary>Skipped unless PUBASSIST_CHILD is set, so that it runs only in the child process.</summary>
+    public class ChildFactAttribute : FactAttribute
+    {
+        public ChildFactAttribute()
+        {
+            if (Environment.GetEnvironmentVariable("PUBASSIST_CHILD") == null)
+                Skip = "runs only in the child process of Start_OldLayoutProfiles_OnNoTheProgramEndsAndKeepsTheFile";
+        }
+    }
+
+    [ChildFact]
     public void AnswerNoToTheProfilesUpdate()
     {
-        if (Environment.GetEnvironmentVariable("PUBASSIST_CHILD") == null)
-            return;
         using (var dialogs = new Dialogs(DialogResult.No, DialogResult.OK))
         {
             dialogs.Answered += text => Console.WriteLine(text);

@@ -7,7 +7,7 @@ set -e
 cd "$(dirname "$0")"
 dotnet build tests/Tests.csproj
 work=$(mktemp -d)
-trap 'pkill -f "stubs/(https|ftp)_server.py"; rm -rf "$work"' EXIT
+trap 'kill $(cat "$STANDINS/pids" 2>/dev/null) 2>/dev/null; rm -rf "$work"' EXIT
 mkdir -p "$work/home" "$work/config" "$work/data" "$work/tmp"
 export STANDINS="$work/standins"
 stubs/servers.sh

@@ -8,10 +8,7 @@ namespace Microsoft.Office.Interop.Outlook
 {
     public enum OlBodyFormat
     {
-        olFormatUnspecified = 0,
-        olFormatPlain = 1,
-        olFormatHTML = 2,
-        olFormatRichText = 3
+        olFormatHTML = 2
     }
 
     public class Application

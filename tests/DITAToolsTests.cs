@@ -67,6 +67,7 @@ public class DITAToolsTests : IDisposable
         Settings["StartWithWindows"] = true;
         Settings["MappedDriveLetter"] = "K:\\";
         Settings.Save();
+        File.WriteAllText(VersionFile, Version + Environment.NewLine);
         File.WriteAllText(OxygenXml, "<?xml version=\"1.0\"?><Information><Summary>s</Summary><OxygenPath>/opt/oxygen/oxygen.sh</OxygenPath></Information>");
 
         Start();

@@ -114,8 +114,10 @@ namespace DITA_Tools
             try
             {
                 //Get latest version
-                var wclatest = new WebClient();
-                string content = new StreamReader(wclatest.OpenRead(("https://docs.example/DITATools/version.txt"))).ReadToEnd();
+                string content;
+                using (var wclatest = new WebClient())
+                using (var reader = new StreamReader(wclatest.OpenRead(("https://docs.example/DITATools/version.txt"))))
+                    content = reader.ReadToEnd().Trim();
                 Globals.NewDITAToolsVersion = content;
                 Console.Write(content + Environment.NewLine + Application.ProductVersion);
                 if (content != Application.ProductVersion)
@@ -139,11 +141,8 @@ namespace DITA_Tools
                     notifyIcon1.BalloonTipText = "An updated version of DITA Tools is available." + Environment.NewLine + Environment.NewLine + "Current version: " + Application.ProductVersion + Environment.NewLine + "Update version:  " + content + "";
                     notifyIcon1.Visible = true;
                     notifyIcon1.ShowBalloonTip(60000);
-                    notifyIcon1.BalloonTipClicked += (sender, e) =>
-                    {
-                        Opacity = 1;
-                        Show();
-                    };
+                    notifyIcon1.BalloonTipClicked -= notifyIcon1_BalloonTipClicked;
+                    notifyIcon1.BalloonTipClicked += notifyIcon1_BalloonTipClicked;
                 }
                 else
                 {
@@ -151,15 +150,19 @@ namespace DITA_Tools
                     notifyIcon1.BalloonTipText = "You have the latest version of DITA Tools installed.";
                     notifyIcon1.Visible = true;
                     notifyIcon1.ShowBalloonTip(60000);
-                    notifyIcon1.BalloonTipClicked += (sender, e) =>
-                    {
-                    };
+                    notifyIcon1.BalloonTipClicked -= notifyIcon1_BalloonTipClicked;
                 }
             }
             catch
             {
                 MessageBox.Show("The latest version of SelvoTix DITA Tools cannot be identified." + Environment.NewLine + Environment.NewLine + "Please verify you have access to the Internet and check for a new version from the Help menu.", "Error Identifying Latest Version", MessageBoxButtons.OK);
             }
+        }
+
+        private void notifyIcon1_BalloonTipClicked(object sender, EventArgs e)
+        {
+            Opacity = 1;
+            Show();
         }
 
         private void checkForUpdateToolStripMenuItem_Click(object sender, EventArgs e)
@@ -309,6 +312,8 @@ namespace DITA_Tools
                 {
                     // handle the exception
                     Console.WriteLine(ex.ToString());
+                    enableDriveOnWindowsStartupToolStripMenuItem.Checked = false;
+                    System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
                 }
             }
             else
@@ -912,7 +917,7 @@ namespace DITA_Tools
             {
                 try
                 {
-                    System.Diagnostics.Process.Start(Globals.URL_SPSiteSearch + toolStripSearchMainSPSite.Text);
+                    System.Diagnostics.Process.Start(Globals.URL_SPSiteSearch + Uri.EscapeDataString(toolStripSearchMainSPSite.Text));
                 }
                 catch (Exception aex)
                 {
@@ -995,7 +1000,7 @@ namespace DITA_Tools
             {
                 try
                 {
-                    System.Diagnostics.Process.Start(Globals.URL_SPSiteSearch + toolStripTextBoxMainSPSite.Text);
+                    System.Diagnostics.Process.Start(Globals.URL_SPSiteSearch + Uri.EscapeDataString(toolStripTextBoxMainSPSite.Text));
                 }
                 catch (Exception aex)
                 {

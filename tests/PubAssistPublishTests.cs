@@ -23,8 +23,11 @@ public class PubAssistPublishTests : PubAssistFixture
         Select(0);
     }
 
-    /// <summary>Once the publish is done (the dialog's button reads Close), lets `then` look at the dialog, then closes it.</summary>
-    static Action<Form> WhenPublished(Action<Form> then = null)
+    /// <summary>
+    /// Once the publish is done (the dialog's button reads Close), or has stopped on an error that
+    /// the named method logged, lets `then` look at the dialog, then closes it.
+    /// </summary>
+    static Action<Form> WhenPublished(Action<Form> then = null, string stoppedIn = null)
     {
         return dialog =>
         {
@@ -34,7 +37,8 @@ public class PubAssistPublishTests : PubAssistFixture
             poll.Tick += (s, e) =>
             {
                 var button = UI.Get<Button>(dialog, "btnCancelClose");
-                if (button.Text == "Close" && !done.IsRunning)
+                bool stopped = stoppedIn != null && File.Exists(ErrorLogFile) && File.ReadAllText(ErrorLogFile).Contains(stoppedIn);
+                if ((button.Text == "Close" || stopped) && !done.IsRunning)
                     done.Start();
                 // The lower-environment publish reports completion twice, one call after the other.
                 if ((done.ElapsedMilliseconds < 1000) && waited.ElapsedMilliseconds < 60000)
@@ -65,6 +69,26 @@ public class PubAssistPublishTests : PubAssistFixture
         Assert.Contains("Development server:\u00A0guides\\user", log);
         Assert.Contains("Testing server:\u00A0guides\\user", log);
         Assert.Contains("Staging server:\u00A0guides\\user", log);
+    }
+
+    [Fact]
+    public void PublishToDevelopment_WhenASubfolderCannotBeDeleted_ShowsTheErrorAndUploadsNothing()
+    {
+        string locked = Path.Combine(MakeFiles(Server("development"), "oldtopics/old.html"), "oldtopics", "old.html");
+        StartWithProfile();
+        Process.Start("chattr", "+i \"" + locked + "\"").WaitForExit();
+        try
+        {
+            var seen = Dialogs.Answer(() => Click("toDevelopmentToolStripMenuItem"), WhenPublished());
+
+            Assert.Equal(2, seen.Count);
+            Assert.StartsWith(": FluentFTP.Exceptions.FtpCommandException", seen[1]);
+            Assert.Equal(new[] { "oldtopics/old.html" }, FilesUnder(Server("development")));
+        }
+        finally
+        {
+            Process.Start("chattr", "-i \"" + locked + "\"").WaitForExit();
+        }
     }
 
     [Fact]
@@ -100,6 +124,34 @@ public class PubAssistPublishTests : PubAssistFixture
     }
 
     [Fact]
+    public void PublishToProduction_CancelledWhileRunning_EndsTheUploadWithoutTheWindow()
+    {
+        StartWithProfile();
+
+        Dialogs.Answer(() => Click("toProductionToolStripMenuItem"), (Action<Form>)(dialog => UI.Click(UI.Get<Button>(dialog, "btnCancelClose"))));
+
+        Assert.True(UI.PumpUntil(() => File.Exists(PublishLogFile)));
+        UI.Pump(1000);
+        Assert.Equal(new[] { "index.html", "topics/intro.html" }, FilesUnder(Server("production")));
+    }
+
+    [Fact]
+    public void PublishToProduction_WhenTheArchiveCannotBeDownloaded_StopsBeforeTheLiveContentIsDeleted()
+    {
+        MakeFiles(Server("production"), "old.html");
+        string blocked = Path.Combine(UI.TempFolder(), "Prd");
+        File.WriteAllText(blocked, "a file where the download folder goes");
+        UI.SetStatic(Globals, "TempPrdFolder", blocked);
+        StartWithProfile();
+
+        var seen = Dialogs.Answer(() => Click("toProductionToolStripMenuItem"), WhenPublished(stoppedIn: "DownloadProductionContent"));
+
+        Assert.Equal(2, seen.Count);
+        Assert.StartsWith(": System.IO.IOException", seen[1]);
+        Assert.Equal(new[] { "old.html" }, FilesUnder(Server("production")));
+    }
+
+    [Fact]
     public void PublishToProduction_TheFirstTime_ArchivesNothingAndUploads()
     {
         StartWithProfile();
@@ -132,6 +184,25 @@ public class PubAssistPublishTests : PubAssistFixture
         Assert.Equal(new[] { "index.html", "old.html", "topics/new.html" }, FilesUnder(Server("production")));
         using (var zip = ZipFile.Read(Directory.GetFiles(ArchiveFolder).Single()))
             Assert.Equal(new[] { "old.html" }, zip.Entries.Select(e => e.FileName));
+    }
+
+    [Fact]
+    public void StagingToProduction_WhenTheStagingFilesCannotBeDownloaded_CopiesNothing()
+    {
+        MakeFiles(Server("staging"), "index.html");
+        MakeFiles(Server("production"), "old.html");
+        string blocked = Path.Combine(UI.TempFolder(), "Stg");
+        File.WriteAllText(blocked, "a file where the download folder goes");
+        UI.SetStatic(Globals, "TempStgFolder", blocked);
+        StartWithProfile();
+        bool complete = true;
+
+        var seen = Dialogs.Answer(() => Click("stagingToProductionToolStripMenuItem"), DialogResult.Yes, WhenPublished(d => complete = UI.Get<Panel>(d, "pnlPublishingComplete").Visible, "DownloadFtpFilesToStagingTemp"));
+
+        Assert.Equal(3, seen.Count);
+        Assert.False(complete);
+        Assert.Equal(new[] { "old.html" }, FilesUnder(Server("production")));
+        Assert.Empty(Directory.GetFiles(ArchiveFolder));
     }
 
     [Fact]

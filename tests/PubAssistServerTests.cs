@@ -34,6 +34,9 @@ public class PubAssistServerTests : PubAssistFixture
         Action<Form> browse = browser =>
         {
             atRoot = Folders(browser);
+            Directory.Delete(Path.Combine(FtpRoot, "development", "manuals"));
+            Open(browser, "manuals");
+            Assert.Equal(Cursors.Default, browser.Cursor);
             Open(browser, "guides");
             inGuides = Folders(browser);
             var path = UI.Get<ToolStripTextBox>(browser, "toolStripTextBox1");
@@ -48,8 +51,12 @@ public class PubAssistServerTests : PubAssistFixture
             UI.Click(UI.Get<Button>(browser, "btnSelect"));
         };
 
-        Assert.Equal(new[] { "Ftp Folder Browser - Publishing Development Server", "Folder Name Missing: You must enter the name of the folder in the Create Folder text box." },
-            Dialogs.Answer(() => Click("btnBrowseServerFolder"), browse));
+        var seen = Dialogs.Answer(() => Click("btnBrowseServerFolder"), browse);
+
+        Assert.Equal(3, seen.Count);
+        Assert.Equal("Ftp Folder Browser - Publishing Development Server", seen[0]);
+        Assert.StartsWith("Ftp Folder Browser - Publishing Development Server: ", seen[1]);
+        Assert.Equal("Folder Name Missing: You must enter the name of the folder in the Create Folder text box.", seen[2]);
 
         Assert.Equal(new[] { "guides", "manuals" }, atRoot);
         Assert.Equal(new[] { "user" }, inGuides);
@@ -69,6 +76,7 @@ public class PubAssistServerTests : PubAssistFixture
             Directory.CreateDirectory(Path.Combine(FtpRoot, environment, "docs_" + environment, "html"));
         WriteProfiles(User);
         Start();
+        UI.SetStatic(Globals, "MachineType", "server");
         Click("toolStripButton1");
 
         foreach (var (button, environment, box) in buttons)
@@ -97,6 +105,7 @@ public class PubAssistServerTests : PubAssistFixture
             Directory.CreateDirectory(Path.GetDirectoryName(SurveyOn(environment)));
         WriteProfiles(User);
         Start();
+        UI.SetStatic(Globals, "MachineType", "server");
         Select(0);
         Click("tspCreateSurvey");
         Assert.True(C<Panel>("pnlSurvey").Visible);
@@ -132,6 +141,16 @@ public class PubAssistServerTests : PubAssistFixture
         Assert.Equal(new[] { ": The Survey Ribbon file has been successfully removed from your documentation's folder(s)." }, Dialogs.Answer(() => Click("btnProcess")));
         Assert.False(File.Exists(SurveyOn("staging")));
         Assert.False(File.Exists(SurveyOn("production")));
+
+        // A survey missing from staging is reported, and production's is still removed.
+        Click("cbInstallRibbon");
+        Dialogs.Answer(() => Click("btnProcess"));
+        File.Delete(SurveyOn("staging"));
+        Click("cbRemoveRibbon");
+        var seen = Dialogs.Answer(() => Click("btnProcess"));
+        Assert.Single(seen);
+        Assert.StartsWith("Survey Ribbon not removed: ", seen[0]);
+        Assert.False(File.Exists(SurveyOn("production")));
     }
 
     [Fact]
@@ -141,6 +160,7 @@ public class PubAssistServerTests : PubAssistFixture
             Directory.CreateDirectory(Path.GetDirectoryName(SurveyOn(environment)));
         WriteProfiles(User);
         Start();
+        UI.SetStatic(Globals, "MachineType", "server");
         Assert.Equal(new[] { "PubAssist FTP: You must select a profile." }, Dialogs.Answer(() => Click("newTransformationToolStripMenuItem")));
         Select(0);
         bool installed = false, removed = false, reset = false;
@@ -206,6 +226,7 @@ public class PubAssistServerTests : PubAssistFixture
     [Fact]
     public void CheckForLauncherUpdate_ShowsTheUpdateScreenForAnotherVersion_DownloadsTheSetup()
     {
+        File.WriteAllText(VersionFile, Version + Environment.NewLine);
         WriteProfiles(User);
         Start();
 

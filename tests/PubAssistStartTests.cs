@@ -68,7 +68,7 @@ public class PubAssistStartTests : PubAssistFixture
     public void Start_OldLayoutProfiles_MigratedOnYesAfterABackup()
     {
         Directory.CreateDirectory(DataFolder);
-        File.WriteAllText(ProfilesFile, "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<Profiles>\n  <Profile>\n    <Name>Old</Name>\n    <Source>/docs/old</Source>\n"
+        File.WriteAllText(ProfilesFile, "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<Profiles>\n  <Profile>\n    <Name>Old Staging</Name>\n    <Source>/docs/Staging/old</Source>\n"
             + "    <Development>dev\\old</Development>\n    <Testing>tst\\old</Testing>\n    <Staging>guides\\old</Staging>\n    <Production>prd\\old</Production>\n  </Profile>\n</Profiles>\n");
         string old = File.ReadAllText(ProfilesFile);
 
@@ -77,8 +77,8 @@ public class PubAssistStartTests : PubAssistFixture
         Assert.StartsWith("Update Profiles: ", seen[0]);
         Assert.StartsWith("PubAssist FTP: The Profiles file was backed up to: ", seen[1]);
         Assert.Equal(old, File.ReadAllText(Path.Combine(Documents, "PubAssist FTP Profiles", "profiles_paf_backup.xml")));
-        Assert.Equal(new[] { "Old|/docs/old|guides\\old" }, SavedProfiles());
-        Assert.Equal(new[] { "Old|/docs/old|guides\\old" }, ListedProfiles());
+        Assert.Equal(new[] { "Old Staging|/docs/Staging/old|guides\\old" }, SavedProfiles());
+        Assert.Equal(new[] { "Old Staging|/docs/Staging/old|guides\\old" }, ListedProfiles());
         Assert.Equal(true, Settings["ProfilesUpdated"]);
     }
 

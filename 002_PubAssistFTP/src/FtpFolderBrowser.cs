@@ -74,9 +74,11 @@ namespace PubAssist_FTP
                     Cursor = this.DefaultCursor;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                Console.WriteLine("An error occurred: '{0}'", e);
+                Console.WriteLine("An error occurred: '{0}'", ex);
+                Cursor = this.DefaultCursor;
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK);
             }
         }
 
@@ -100,7 +102,7 @@ namespace PubAssist_FTP
 
                     this.Text = "Ftp Folder Browser";
 
-                    f.Connect("10.208.205.35", 21);
+                    f.ConnectSSL(Globals.ftpServerIP);
 
                     if (Globals.SelectedServerForBrowsing == "development")
                     {
@@ -213,7 +215,7 @@ namespace PubAssist_FTP
                 {
                     using (Limilabs.FTP.Client.Ftp f = new Limilabs.FTP.Client.Ftp())
                     {
-                        f.Connect("10.208.205.35", 21);
+                        f.ConnectSSL(Globals.ftpServerIP);
 
                         if (Globals.SelectedServerForBrowsing == "development")
                         {
@@ -300,9 +302,11 @@ namespace PubAssist_FTP
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                Console.WriteLine("An error occurred: '{0}'", e);
+                Console.WriteLine("An error occurred: '{0}'", ex);
+                Cursor = this.DefaultCursor;
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK);
             }
         }
 
@@ -314,7 +318,7 @@ namespace PubAssist_FTP
             {
                 using (Limilabs.FTP.Client.Ftp f = new Limilabs.FTP.Client.Ftp())
                 {
-                    f.Connect("10.208.205.35", 21);
+                    f.ConnectSSL(Globals.ftpServerIP);
 
                     if (Globals.SelectedServerForBrowsing == "development")
                     {
@@ -334,7 +338,7 @@ namespace PubAssist_FTP
                     }
 
                     string current = toolStripTextBox1.Text;
-                    current = current.Substring(0, current.LastIndexOf('/'));
+                    current = current.Substring(0, Math.Max(0, current.LastIndexOf('/')));
 
                     if (current == "")
                         current = "/";
@@ -379,7 +383,7 @@ namespace PubAssist_FTP
                     }
 
                     string current = toolStripTextBox1.Text;
-                    current = current.Substring(0, current.LastIndexOf('/'));
+                    current = current.Substring(0, Math.Max(0, current.LastIndexOf('/')));
 
                     if (current == "")
                         current = "/";
@@ -438,7 +442,7 @@ namespace PubAssist_FTP
                         f.Login("testuser", "<testing-password>");
                     }
 
-                    string newFolder = toolStripTextBox1.Text + "/" + toolStripTextBoxCreateFolder.Text;
+                    string newFolder = toolStripTextBox1.Text.TrimEnd('/') + "/" + toolStripTextBoxCreateFolder.Text;
 
                     f.CreateFolder(newFolder);
                     toolStripTextBoxCreateFolder.Text = "";
@@ -487,7 +491,7 @@ namespace PubAssist_FTP
                         f.Login("devuser", "<development-password>");
                     }
 
-                    string newFolder = toolStripTextBox1.Text + "/" + toolStripTextBoxCreateFolder.Text;
+                    string newFolder = toolStripTextBox1.Text.TrimEnd('/') + "/" + toolStripTextBoxCreateFolder.Text;
 
                     f.CreateFolder(newFolder);
                     toolStripTextBoxCreateFolder.Text = "";

@@ -80,6 +80,7 @@ namespace PubAssist_FTP
 
             lblQ8.Visible = false;
             txtQ8.Visible = false;
+            cboQ8.Visible = false;
 
             lblQ9.Visible = false;
             txtQ9.Visible = false;
@@ -208,8 +209,10 @@ namespace PubAssist_FTP
         {
             try
             {
-                WebClient webC = new WebClient();
-                string newReleaseVersion = new StreamReader(webC.OpenRead("https://docs-portal.example/InfoDev/InfoDev_Tools/PubAssistFTP/version.txt")).ReadToEnd();
+                string newReleaseVersion;
+                using (WebClient webC = new WebClient())
+                using (StreamReader reader = new StreamReader(webC.OpenRead("https://docs-portal.example/InfoDev/InfoDev_Tools/PubAssistFTP/version.txt")))
+                    newReleaseVersion = reader.ReadToEnd().Trim();
 
                 Globals.NewLauncherVersion = newReleaseVersion;
 
@@ -308,6 +311,7 @@ namespace PubAssist_FTP
                 cboQ7.Visible = false;
                 lblQ8.Visible = false;
                 txtQ8.Visible = false;
+                cboQ8.Visible = false;
                 lblQ9.Visible = false;
                 txtQ9.Visible = false;
                 cboQ9.Visible = false;

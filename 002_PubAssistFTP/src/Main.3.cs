@@ -66,7 +66,7 @@ namespace PubAssist_FTP
             surveyBuilder.Append("              <td>\r\n");
             // The e-mail is always the first row and always numbered 1. The optional question
             // slots start at 2.
-            surveyBuilder.Append("                <input id=\"email\" name=\"email\" type=\"text\" placeholder=\"REQUIRED: Enter your email address.\" class=\"form-control input - md\">\r\n");
+            surveyBuilder.Append("                <input id=\"email\" name=\"email\" type=\"text\" placeholder=\"REQUIRED: Enter your email address.\" class=\"form-control input-md\">\r\n");
             surveyBuilder.Append("              </td>\r\n");
 
             // A row is written only for slots whose text box is visible on the form. Slot numbers
@@ -76,12 +76,12 @@ namespace PubAssist_FTP
             {
                 surveyBuilder.Append("            <tr>\r\n");
                 surveyBuilder.Append("              <td>\r\n");
-                surveyBuilder.Append("                <label for=\"q2\">2. " + txtQ2.Text + " </label>\r\n");
+                surveyBuilder.Append("                <label for=\"q2\">2. " + System.Net.WebUtility.HtmlEncode(txtQ2.Text) + " </label>\r\n");
                 // The question text goes into a hidden field next to the label. The posted form
                 // then carries the wording of each question next to its answer, as qN and aN
                 // pairs.
                 surveyBuilder.Append("                <input type=\"hidden\" name=\"q2\" value=\"");
-                surveyBuilder.Append(txtQ2.Text + "\">\r\n");
+                surveyBuilder.Append(System.Net.WebUtility.HtmlEncode(txtQ2.Text) + "\">\r\n");
                 surveyBuilder.Append("              </td>\r\n");
                 surveyBuilder.Append("              <td>\r\n");
                 // Only the combo box position is compared, never its text. Index 0 gives the
@@ -151,9 +151,9 @@ namespace PubAssist_FTP
             {
                 surveyBuilder.Append("            <tr>\r\n");
                 surveyBuilder.Append("              <td>\r\n");
-                surveyBuilder.Append("                <label for=\"q3\">3. " + txtQ3.Text + " </label>\r\n");
+                surveyBuilder.Append("                <label for=\"q3\">3. " + System.Net.WebUtility.HtmlEncode(txtQ3.Text) + " </label>\r\n");
                 surveyBuilder.Append("                <input type=\"hidden\" name=\"q3\" value=\"");
-                surveyBuilder.Append(txtQ3.Text + "\">\r\n");
+                surveyBuilder.Append(System.Net.WebUtility.HtmlEncode(txtQ3.Text) + "\">\r\n");
                 surveyBuilder.Append("              </td>\r\n");
                 surveyBuilder.Append("              <td>\r\n");
                 // Same index-to-scale mapping as slot 2; cboQ3 must list its scales in the same
@@ -210,9 +210,9 @@ namespace PubAssist_FTP
             {
                 surveyBuilder.Append("            <tr>\r\n");
                 surveyBuilder.Append("              <td>\r\n");
-                surveyBuilder.Append("                <label for=\"q4\">4. " + txtQ4.Text + " </label>\r\n");
+                surveyBuilder.Append("                <label for=\"q4\">4. " + System.Net.WebUtility.HtmlEncode(txtQ4.Text) + " </label>\r\n");
                 surveyBuilder.Append("                <input type=\"hidden\" name=\"q4\" value=\"");
-                surveyBuilder.Append(txtQ4.Text + "\">\r\n");
+                surveyBuilder.Append(System.Net.WebUtility.HtmlEncode(txtQ4.Text) + "\">\r\n");
                 surveyBuilder.Append("              </td>\r\n");
                 surveyBuilder.Append("              <td>\r\n");
                 // Same index-to-scale mapping; an index outside 0 to 3 posts no a4.
@@ -268,9 +268,9 @@ namespace PubAssist_FTP
             {
                 surveyBuilder.Append("            <tr>\r\n");
                 surveyBuilder.Append("              <td>\r\n");
-                surveyBuilder.Append("                <label for=\"q5\">5. " + txtQ5.Text + " </label>\r\n");
+                surveyBuilder.Append("                <label for=\"q5\">5. " + System.Net.WebUtility.HtmlEncode(txtQ5.Text) + " </label>\r\n");
                 surveyBuilder.Append("                <input type=\"hidden\" name=\"q5\" value=\"");
-                surveyBuilder.Append(txtQ5.Text + "\">\r\n");
+                surveyBuilder.Append(System.Net.WebUtility.HtmlEncode(txtQ5.Text) + "\">\r\n");
                 surveyBuilder.Append("              </td>\r\n");
                 surveyBuilder.Append("              <td>\r\n");
                 // Same index-to-scale mapping; cboQ5 must keep the shared item order.
@@ -326,9 +326,9 @@ namespace PubAssist_FTP
             {
                 surveyBuilder.Append("            <tr>\r\n");
                 surveyBuilder.Append("              <td>\r\n");
-                surveyBuilder.Append("                <label for=\"q6\">6. " + txtQ6.Text + " </label>\r\n");
+                surveyBuilder.Append("                <label for=\"q6\">6. " + System.Net.WebUtility.HtmlEncode(txtQ6.Text) + " </label>\r\n");
                 surveyBuilder.Append("                <input type=\"hidden\" name=\"q6\" value=\"");
-                surveyBuilder.Append(txtQ6.Text + "\">\r\n");
+                surveyBuilder.Append(System.Net.WebUtility.HtmlEncode(txtQ6.Text) + "\">\r\n");
                 surveyBuilder.Append("              </td>\r\n");
                 surveyBuilder.Append("              <td>\r\n");
                 // Same index-to-scale mapping; an index outside 0 to 3 posts no a6.
@@ -384,9 +384,9 @@ namespace PubAssist_FTP
             {
                 surveyBuilder.Append("            <tr>\r\n");
                 surveyBuilder.Append("              <td>\r\n");
-                surveyBuilder.Append("                <label for=\"q7\">7. " + txtQ7.Text + " </label>\r\n");
+                surveyBuilder.Append("                <label for=\"q7\">7. " + System.Net.WebUtility.HtmlEncode(txtQ7.Text) + " </label>\r\n");
                 surveyBuilder.Append("                <input type=\"hidden\" name=\"q7\" value=\"");
-                surveyBuilder.Append(txtQ7.Text + "\">\r\n");
+                surveyBuilder.Append(System.Net.WebUtility.HtmlEncode(txtQ7.Text) + "\">\r\n");
                 surveyBuilder.Append("              </td>\r\n");
                 surveyBuilder.Append("              <td>\r\n");
                 // Same index-to-scale mapping; cboQ7 must keep the shared item order.
@@ -442,9 +442,9 @@ namespace PubAssist_FTP
             {
                 surveyBuilder.Append("            <tr>\r\n");
                 surveyBuilder.Append("              <td>\r\n");
-                surveyBuilder.Append("                <label for=\"q8\">8. " + txtQ8.Text + " </label>\r\n");
+                surveyBuilder.Append("                <label for=\"q8\">8. " + System.Net.WebUtility.HtmlEncode(txtQ8.Text) + " </label>\r\n");
                 surveyBuilder.Append("                <input type=\"hidden\" name=\"q8\" value=\"");
-                surveyBuilder.Append(txtQ8.Text + "\">\r\n");
+                surveyBuilder.Append(System.Net.WebUtility.HtmlEncode(txtQ8.Text) + "\">\r\n");
                 surveyBuilder.Append("              </td>\r\n");
                 surveyBuilder.Append("              <td>\r\n");
                 // Same index-to-scale mapping; an index outside 0 to 3 posts no a8.
@@ -500,9 +500,9 @@ namespace PubAssist_FTP
             {
                 surveyBuilder.Append("            <tr>\r\n");
                 surveyBuilder.Append("              <td>\r\n");
-                surveyBuilder.Append("                <label for=\"q9\">9. " + txtQ9.Text + " </label>\r\n");
+                surveyBuilder.Append("                <label for=\"q9\">9. " + System.Net.WebUtility.HtmlEncode(txtQ9.Text) + " </label>\r\n");
                 surveyBuilder.Append("                <input type=\"hidden\" name=\"q9\" value=\"");
-                surveyBuilder.Append(txtQ9.Text + "\">\r\n");
+                surveyBuilder.Append(System.Net.WebUtility.HtmlEncode(txtQ9.Text) + "\">\r\n");
                 surveyBuilder.Append("              </td>\r\n");
                 surveyBuilder.Append("              <td>\r\n");
                 // Same index-to-scale mapping; cboQ9 must keep the shared item order.
@@ -559,9 +559,9 @@ namespace PubAssist_FTP
             {
                 surveyBuilder.Append("            <tr>\r\n");
                 surveyBuilder.Append("              <td>\r\n");
-                surveyBuilder.Append("                <label for=\"q10\">10. " + txtQ10.Text + " </label>\r\n");
+                surveyBuilder.Append("                <label for=\"q10\">10. " + System.Net.WebUtility.HtmlEncode(txtQ10.Text) + " </label>\r\n");
                 surveyBuilder.Append("                <input type=\"hidden\" name=\"q10\" value=\"");
-                surveyBuilder.Append(txtQ10.Text + "\">\r\n");
+                surveyBuilder.Append(System.Net.WebUtility.HtmlEncode(txtQ10.Text) + "\">\r\n");
                 surveyBuilder.Append("              </td>\r\n");
                 surveyBuilder.Append("              <td>\r\n");
                 // Same index-to-scale mapping; an index outside 0 to 3 posts no a10.
@@ -638,7 +638,7 @@ namespace PubAssist_FTP
             // The value written into this attribute is only a starting value. The script right
             // after the field replaces it with AppVal, so the app field posts the product name
             // read from the parent page.
-            surveyBuilder.Append("        <input type=\"hidden\" id=\"txtApp\" name=\"app\" value=\"window.parent.$(\"#ug-name\").text()\" />\r\n");
+            surveyBuilder.Append("        <input type=\"hidden\" id=\"txtApp\" name=\"app\" value=\"window.parent.$('#ug-name').text()\" />\r\n");
             surveyBuilder.Append("        <script>\r\n");
             // This relies on AppVal already holding the name from the head script. The var below
             // does not reset a global that already has a value, so the product name is what gets
@@ -682,19 +682,15 @@ namespace PubAssist_FTP
                 // The using block disposes the client even when connect, login or upload throws.
                 using (Ftp client = new Ftp())
                 {
-                    // This is an exact, case-sensitive string comparison, so only "local" takes
-                    // the ConnectSSL branch. "Local" or any other value connects with plain
-                    // Connect.
+                    // Both machine types open an encrypted connection from the start, so the
+                    // login and the file never cross the network in clear text.
                     if (Globals.MachineType == "local")
                     {
-                        // ConnectSSL opens an encrypted connection from the start, while Connect
-                        // opens a plain one. The server must accept whichever kind this machine
-                        // type selects, or the connection fails before login.
                         client.ConnectSSL(Globals.ftpServerIP);
                     }
                     else
                     {
-                        client.Connect(Globals.ftpServerIP);
+                        client.ConnectSSL(Globals.ftpServerIP);
                     };
                     // Both upload blocks connect to the same Globals.ftpServerIP; only this login
                     // differs from the production block. If this block throws, the exception
@@ -720,9 +716,9 @@ namespace PubAssist_FTP
                     }
                     else
                     {
-                        client.Connect(Globals.ftpServerIP);
+                        client.ConnectSSL(Globals.ftpServerIP);
                     };
-                    // Same server address and connection choice as staging. Only this login
+                    // Same server address and connection as staging. Only this login
                     // differs, so it alone decides which account receives the file.
                     client.Login("<PRODUCTION_FTP_USER>", "<PRODUCTION_FTP_PASSWORD>");
                     client.Upload(localPath, destination);

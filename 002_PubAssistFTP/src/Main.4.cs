@@ -231,7 +231,12 @@ namespace PubAssist_FTP
                             }
                             catch
                             {
-                                MessageBox.Show(" Could not create automatic backup of profiles. Please check the path in Options > Backups.", "Auto Backup Error", MessageBoxButtons.OK);
+                                // Without a backup the profiles file is left as it is, and the
+                                // program ends as it does when the update is declined.
+                                MessageBox.Show(" Could not create automatic backup of profiles. Please check the path in Options > Backups." + Environment.NewLine +
+                                    Application.ProductName + " will now exit.", "Auto Backup Error", MessageBoxButtons.OK);
+                                Close();
+                                Environment.Exit(0);
                             }
 
                             // Removal works line by line, so it relies on each of these elements
@@ -242,10 +247,10 @@ namespace PubAssist_FTP
                             RemoveLinesContainingToken(txtProfiles, "<Testing>");
                             RemoveLinesContainingToken(txtProfiles, "<Production>");
 
-                            // Replace changes every occurrence, so the opening and closing Staging
-                            // tags both become Server. The result then matches the Name, Source
-                            // and Server shape that every loader reads.
-                            txtProfiles.Text = txtProfiles.Text.Replace("Staging", "Server");
+                            // Only the Staging tags become Server tags, so a name or path that
+                            // holds the word Staging is kept. The result then matches the Name,
+                            // Source and Server shape that every loader reads.
+                            txtProfiles.Text = txtProfiles.Text.Replace("<Staging>", "<Server>").Replace("</Staging>", "</Server>").Replace("<Staging />", "<Server />");
 
                             // The migrated text is written back in place of the old file. The
                             // second File.Exists check above is what keeps this write from
@@ -1006,6 +1011,17 @@ namespace PubAssist_FTP
         private void trackBar1_Scroll(object sender, EventArgs e)
         {
 
+            // Uncheck the confirmation that the data is default.
+            if (chkDefaultSurvey.Checked == true)
+            {
+                // Changing the question count means the survey no longer matches the defaults, so
+                // their confirmation is cleared. Clearing it resets the count and hides the
+                // questions, so it runs first and the chosen count is put back.
+                int questions = trackBar1.Value;
+                chkDefaultSurvey.Checked = false;
+                trackBar1.Value = questions;
+            }
+
             toolTip1.SetToolTip(trackBar1, trackBar1.Value.ToString());
             
             foreach (Control lbl in tableLayoutPanel1.Controls)
@@ -1020,14 +1036,6 @@ namespace PubAssist_FTP
                 {
                     lbl.Visible = true;
                 }
-            }
-
-            // Uncheck the confirmation that the data is default.
-            if (chkDefaultSurvey.Checked == true)
-            {
-                // Changing the question count means the survey no longer matches the defaults, so
-                // their confirmation is cleared.
-                chkDefaultSurvey.Checked = false;
             }
 
 

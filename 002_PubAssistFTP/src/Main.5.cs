@@ -284,8 +284,8 @@ namespace PubAssist_FTP
             {
                 Globals.SelectedServerForBrowsing = "testing";
                 this.Cursor = Cursors.WaitCursor;
-                FtpFolderBrowser fb = new FtpFolderBrowser();
-                fb.ShowDialog();
+                using (FtpFolderBrowser fb = new FtpFolderBrowser())
+                    fb.ShowDialog();
                 this.Cursor = this.DefaultCursor;
                 txtProfileFtpTestingPath.Text = Globals.SelectedFTPFolder.Replace("/", "\\");
                 txtProfileFtpTestingPath.Text = txtProfileFtpTestingPath.Text.Remove(0, 1);
@@ -303,8 +303,8 @@ namespace PubAssist_FTP
             {
                 Globals.SelectedServerForBrowsing = "development";
                 this.Cursor = Cursors.WaitCursor;
-                FtpFolderBrowser fb = new FtpFolderBrowser();
-                fb.ShowDialog();
+                using (FtpFolderBrowser fb = new FtpFolderBrowser())
+                    fb.ShowDialog();
                 this.Cursor = this.DefaultCursor;
                 txtProfileFtpDevelopmentPath.Text = Globals.SelectedFTPFolder.Replace("/", "\\");
                 txtProfileFtpDevelopmentPath.Text = txtProfileFtpDevelopmentPath.Text.Remove(0, 1);
@@ -467,6 +467,7 @@ namespace PubAssist_FTP
             {
                 File.AppendAllText(Globals.DefaultErrorLogPath, "\n");
                 File.AppendAllText(Globals.DefaultErrorLogPath, err.ToString());
+                MessageBox.Show(err.Message, "Profiles not exported");
             }
         }
         #endregion
@@ -477,8 +478,8 @@ namespace PubAssist_FTP
             {
                 Globals.SelectedServerForBrowsing = "development";
                 this.Cursor = Cursors.WaitCursor;
-                FtpFolderBrowser fb = new FtpFolderBrowser();
-                fb.ShowDialog();
+                using (FtpFolderBrowser fb = new FtpFolderBrowser())
+                    fb.ShowDialog();
                 this.Cursor = this.DefaultCursor;
                 txtServerFolder.Text = Globals.SelectedFTPFolder.Replace("/", "\\");
                 txtServerFolder.Text = txtServerFolder.Text.Remove(0, 1);

@@ -551,8 +551,8 @@ namespace PubAssist_FTP
                 Globals.SelectedServerForBrowsing = "staging";
                 this.Cursor = Cursors.WaitCursor;
 
-                FtpFolderBrowser form = new FtpFolderBrowser();
-                form.ShowDialog();
+                using (FtpFolderBrowser form = new FtpFolderBrowser())
+                    form.ShowDialog();
 
                 this.Cursor = this.DefaultCursor;
 
@@ -578,8 +578,8 @@ namespace PubAssist_FTP
                 Globals.SelectedServerForBrowsing = "production";
                 this.Cursor = Cursors.WaitCursor;
 
-                FtpFolderBrowser form = new FtpFolderBrowser();
-                form.ShowDialog();
+                using (FtpFolderBrowser form = new FtpFolderBrowser())
+                    form.ShowDialog();
 
                 this.Cursor = this.DefaultCursor;
 
@@ -726,7 +726,16 @@ namespace PubAssist_FTP
 
                 this.Cursor = Cursors.WaitCursor;
 
-                CreateSurveyFile();
+                try
+                {
+                    CreateSurveyFile();
+                }
+                catch (Exception ex)
+                {
+                    this.Cursor = Cursors.Default;
+                    MessageBox.Show(ex.Message, "Survey Ribbon not installed");
+                    return;
+                }
 
                 // The wait cursor stays set while this message is open and is restored only after
                 // it closes.
@@ -745,55 +754,75 @@ namespace PubAssist_FTP
                     MessageBox.Show("You must select a server.");
                     return;
                 }
+                // Each server is tried on its own, so a file missing from one does not keep it on
+                // the other.
+                bool removed = true;
                 if (cbStaging.Checked == true)
                 {
                     // The file name is appended with a backslash to the folder held in Globals, so
                     // that folder must already be set for the selected profile.
                     string stagingFileToRemove = Globals.SelectedProfileStagingFolder + "\\survey.php";
-                    using (Ftp client = new Ftp())
+                    try
                     {
-                        // Connect & Login
-                        if (Globals.MachineType == "local")
-                        { 
-                            // Only a MachineType of exactly "local" uses the SSL connection.
-                            // "server", or a value never set because GetIPAddress did not run,
-                            // takes the plain connection.
-                            client.ConnectSSL(Globals.ftpServerIP);
-                        }
-                        else
+                        using (Ftp client = new Ftp())
                         {
-                            client.Connect(Globals.ftpServerIP);
+                            // Connect & Login
+                            if (Globals.MachineType == "local")
+                            { 
+                                // Every MachineType uses the SSL connection.
+                                client.ConnectSSL(Globals.ftpServerIP);
+                            }
+                            else
+                            {
+                                client.ConnectSSL(Globals.ftpServerIP);
+                            }
+                            client.Login("FTP_STAGING_USER", "FTP_STAGING_PASSWORD");                        
+                            // Staging is deleted before production. An exception here is shown,
+                            // production is still tried, and the success message is skipped.
+                            client.DeleteFile(stagingFileToRemove);
+                            client.Close();
                         }
-                        client.Login("FTP_STAGING_USER", "FTP_STAGING_PASSWORD");                        
-                        // Staging is deleted before production. An exception here leaves the
-                        // production file in place and skips the success message.
-                        client.DeleteFile(stagingFileToRemove);
-                        client.Close();
+                    }
+                    catch (Exception ex)
+                    {
+                        removed = false;
+                        MessageBox.Show(ex.Message, "Survey Ribbon not removed");
                     }
                 }
                 if (cbProduction.Checked == true)
 
                 {
                     string productionFileToRemove = Globals.SelectedProfileProdFolder + "\\survey.php";
-                    using (Ftp client = new Ftp())
+                    try
                     {
-                        // Connect & Login
-                        if (Globals.MachineType == "local")
+                        using (Ftp client = new Ftp())
                         {
-                            client.ConnectSSL(Globals.ftpServerIP);
+                            // Connect & Login
+                            if (Globals.MachineType == "local")
+                            {
+                                client.ConnectSSL(Globals.ftpServerIP);
+                            }
+                            else
+                            {
+                                client.ConnectSSL(Globals.ftpServerIP);
+                            }
+                            client.Login("FTP_PRODUCTION_USER", "FTP_PRODUCTION_PASSWORD");
+                            client.DeleteFile(productionFileToRemove);
+                            client.Close();
                         }
-                        else
-                        {
-                            client.Connect(Globals.ftpServerIP);
-                        }
-                        client.Login("FTP_PRODUCTION_USER", "FTP_PRODUCTION_PASSWORD");
-                        client.DeleteFile(productionFileToRemove);
-                        client.Close();
+                    }
+                    catch (Exception ex)
+                    {
+                        removed = false;
+                        MessageBox.Show(ex.Message, "Survey Ribbon not removed");
                     }
                 }
                 // This message is shown only if every requested delete returned without an
                 // exception.
-                MessageBox.Show("The Survey Ribbon file has been successfully removed from your documentation's folder(s).");
+                if (removed)
+                {
+                    MessageBox.Show("The Survey Ribbon file has been successfully removed from your documentation's folder(s).");
+                }
             }
         }
 

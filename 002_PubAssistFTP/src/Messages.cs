@@ -42,10 +42,9 @@ namespace PubAssist_FTP
         /// </summary>
         public static string msg_SourceFolderNonexistant = "The Source Location of the selected profile does not exist.\r\n\r\nVerify the Profile details and try again.";
         /// <summary>
-        /// Built once, when Messages is first initialized, so it keeps the profile name selected at
-        /// that moment rather than the one selected when it is shown.
+        /// Built each time it is read, so it names the profile selected when it is shown.
         /// </summary>
-        public static string msg_StgToProdComplete = "The files have been successfully copied for profile: " + Globals.SelectedProfileName;
+        public static string msg_StgToProdComplete => "The files have been successfully copied for profile: " + Globals.SelectedProfileName;
         public static string msg_SourceHelp = "If the displayed source folder is not the location you wish to modify, close this window and select a different profile from the Profiles list.";
         public const string msg_NoProfileSelected = "In order to proceed you must first select a Profile.";
         public const String msg_MultipleInstance = "SelvoTix PubAssist FTP is already running. Multiple instances cannot run simultaneously.";  

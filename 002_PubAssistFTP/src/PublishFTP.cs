@@ -82,7 +82,11 @@ namespace PubAssist_FTP
             }
         }
 
-        public void DownloadProductionContent()
+        /// <summary>
+        /// Returns false when the archive download failed, so that nothing is cleared or
+        /// overwritten without a copy.
+        /// </summary>
+        public bool DownloadProductionContent()
         {
             using (var ftp = new Ftp())
             {
@@ -126,8 +130,10 @@ namespace PubAssist_FTP
                     AppendErrorLog(ex.ToString());
 
                     MessageBox.Show(ex.ToString());
+                    return false;
                 }
             }
+            return true;
         }
 
         public string GetSafeFilename(string filename)
@@ -140,22 +146,22 @@ namespace PubAssist_FTP
         public void PlayCompletionSound()
         {
             // Create a simple sound player
-            var player = "";
+            Stream player = null;
             if (Properties.Settings.Default.Sound == 0)
             {
-                player = "Properties.Resources.snd_ding";
+                player = Properties.Resources.snd_ding;
             }
             if (Properties.Settings.Default.Sound == 1)
             {
-                player = "Properties.Resources.snd_done";
+                player = Properties.Resources.snd_done;
             }
             if (Properties.Settings.Default.Sound == 2)
             {
-                player = "Properties.Resources.snd_musicbox";
+                player = Properties.Resources.snd_musicbox;
             }
             if (Properties.Settings.Default.Sound == 3)
             {
-                player = "Properties.Resources.snd_twotone";
+                player = Properties.Resources.snd_twotone;
             }
             var sound = new SoundPlayer(player);
             sound.Play();
@@ -492,7 +498,10 @@ namespace PubAssist_FTP
 
         }
 
-        private void DownloadFtpFilesToStagingTemp()
+        /// <summary>
+        /// Returns false when the staging files could not all be downloaded.
+        /// </summary>
+        private bool DownloadFtpFilesToStagingTemp()
         {
             try
             {
@@ -511,14 +520,16 @@ namespace PubAssist_FTP
                     //Download any files that are in the folder with the same name as the publish target.
                     try
                     {
-                        // A failed download is only logged. The method still reports the copy and
-                        // closes, and later steps work with whatever arrived.
+                        // A failed download is logged and shown, and nothing is copied to
+                        // production.
                         ftp.DownloadFiles(Globals.SelectedProfileServerFolder, Globals.TempStgFolder);
                     }
                     catch (Exception ex)
                     {
                         // Process the log of exceptions generated.
                         AppendErrorLog(ex.ToString());
+                        MessageBox.Show(ex.ToString());
+                        return false;
                     }
                     Log("Closing ftp connection.");
                     ftp.Close();
@@ -531,8 +542,10 @@ namespace PubAssist_FTP
             {
                 // Process the log of exceptions generated.
                 AppendErrorLog(ex.ToString());
+                MessageBox.Show(ex.ToString());
+                return false;
             }
-
+            return true;
         }
 
         private void DownloadFtpFile(string fil)
@@ -547,6 +560,8 @@ namespace PubAssist_FTP
 
         private void Ftp_BatchProgress(object sender, ProgressEventArgs e)
         {
+            if (!this.IsHandleCreated)
+                return;
             // Progress is raised on the worker thread that runs the transfer, and controls may
             // only be touched on the UI thread. BeginInvoke queues the update without holding up
             // the transfer.
@@ -564,6 +579,8 @@ namespace PubAssist_FTP
 
         private void Ftp_Progress(object sender, ProgressEventArgs e)
         {
+            if (!this.IsHandleCreated)
+                return;
             this.BeginInvoke((Delegate)new MethodInvoker(delegate
             {
                 if ((int)e.Percentage > -1)  //E.percentage returns int -1 if no value specified, so this check is necessary.
@@ -575,6 +592,9 @@ namespace PubAssist_FTP
 
         private void Log(string entry)
         {
+            // Once the window has been closed the publish goes on without it, with nothing to show.
+            if (!this.IsHandleCreated)
+                return;
             this.BeginInvoke((Delegate)new MethodInvoker(delegate
             {
                 // Each entry is followed by a newline and then the current time, so every
@@ -742,10 +762,12 @@ namespace PubAssist_FTP
                     LocalSearchOptions AllFiles = new LocalSearchOptions("*.*", true);
 
                     // The order matters: live content is downloaded and archived before
-                    // CleanTargetFolder empties the target. Each helper catches and logs its own
-                    // exceptions, so a failed archive step does not stop the clear and the upload
-                    // that follow.
-                    DownloadProductionContent();
+                    // CleanTargetFolder empties the target. A failed download stops the publish
+                    // here, before the clear and the upload.
+                    if (!DownloadProductionContent())
+                    {
+                        return;
+                    }
                     // GetFiles here is not recursive. If the production folder holds only
                     // subfolders, no zip is made this run and the staging upload depends on the
                     // TempZipPathAndFile left by an earlier run.
@@ -818,10 +840,11 @@ namespace PubAssist_FTP
             // not uploaded or zipped again.
             CreateOrCleanTempFolder();
 
-            DownloadFtpFilesToStagingTemp();
-
-
-            DownloadProductionContent();
+            // A failed download ends the copy before production is archived or overwritten.
+            if (!DownloadFtpFilesToStagingTemp() || !DownloadProductionContent())
+            {
+                return;
+            }
 
 
             // Unlike PublishLocalProduction, this zips without checking for files, so an empty
@@ -937,11 +960,9 @@ namespace PubAssist_FTP
                                 }
                                 catch
                                 {
-                                    // A failed subfolder delete leaves the whole method here.
-                                    // Nothing is uploaded, the publish log is not written, and
-                                    // ShowCompleteMessage is never reached, so the form keeps its
-                                    // Cancel text and wait cursor.
-                                    return;
+                                    // A failed subfolder delete ends the publish before anything
+                                    // is uploaded. The catch below logs and shows the error.
+                                    throw;
                                 }
                             }
                         }
@@ -985,6 +1006,8 @@ namespace PubAssist_FTP
         /// </summary>
         private void ShowCompleteMessage()
         {
+            if (!this.IsHandleCreated)
+                return;
             //Switch the Cancel to close button to indicate success.
             if (this.InvokeRequired)
             {
@@ -1009,6 +1032,8 @@ namespace PubAssist_FTP
 
         private void ShowWaitAnimation()
         {
+            if (!this.IsHandleCreated)
+                return;
             if (this.InvokeRequired)
             {
                 // Invoke waits until the UI thread has finished, so the worker continues only once

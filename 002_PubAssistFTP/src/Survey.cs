@@ -105,7 +105,16 @@ namespace PubAssist_FTP
                 // Set cursor as hourglass
                 this.Cursor = Cursors.WaitCursor;
 
-                CreateSurveyFile();
+                try
+                {
+                    CreateSurveyFile();
+                }
+                catch (Exception ex)
+                {
+                    this.Cursor = Cursors.Default;
+                    MessageBox.Show(ex.Message, "Survey Ribbon not installed");
+                    return;
+                }
 
                 MessageBox.Show("The Survey Ribbon file has been successfully installed in your documentation's folder(s).");
 
@@ -126,6 +135,7 @@ namespace PubAssist_FTP
                 }
 
 
+                bool removed = true;
                 if (cbStaging.Checked == true)
                 {
                     string surveyStagingFile = null;
@@ -134,23 +144,31 @@ namespace PubAssist_FTP
 
                     surveyStagingFile = Globals.SelectedProfileStagingFolder + @"\survey.php";
 
-                    using (Ftp ftpSurvey = new Ftp())
+                    try
                     {
-                        if (Globals.MachineType == "local")
+                        using (Ftp ftpSurvey = new Ftp())
                         {
-                            ftpSurvey.ConnectSSL(Globals.ftpServerIP);
+                            if (Globals.MachineType == "local")
+                            {
+                                ftpSurvey.ConnectSSL(Globals.ftpServerIP);
+                            }
+                            else
+                            {
+                                ftpSurvey.ConnectSSL(Globals.ftpServerIP);
+                            }
+
+                            ftpSurvey.Login(stagingUser, stagingPass);
+
+                            ftpSurvey.DeleteFile(surveyStagingFile);
+
+                            ftpSurvey.Close();
                         }
-                        else
-                        {
-                            ftpSurvey.Connect(Globals.ftpServerIP);
-                        }
-
-                        ftpSurvey.Login(stagingUser, stagingPass);
-
-                        ftpSurvey.DeleteFile(surveyStagingFile);
-
-                        ftpSurvey.Close();
-                    } 
+                    }
+                    catch (Exception ex)
+                    {
+                        removed = false;
+                        MessageBox.Show(ex.Message, "Survey Ribbon not removed");
+                    }
                 } // cbStaging
 
                 if (cbProduction.Checked == true)
@@ -161,27 +179,36 @@ namespace PubAssist_FTP
 
                     surveyProdFile = Globals.SelectedProfileProdFolder + @"\survey.php";
 
-                    using (Ftp ftpSurvey = new Ftp())
+                    try
                     {
-                        if (Globals.MachineType == "local")
+                        using (Ftp ftpSurvey = new Ftp())
                         {
-                            ftpSurvey.ConnectSSL(Globals.ftpServerIP);
+                            if (Globals.MachineType == "local")
+                            {
+                                ftpSurvey.ConnectSSL(Globals.ftpServerIP);
+                            }
+                            else
+                            {
+                                ftpSurvey.ConnectSSL(Globals.ftpServerIP);
+                            }
+
+                            ftpSurvey.Login(prodUser, prodPass);
+
+                            ftpSurvey.DeleteFile(surveyProdFile);
+
+                            ftpSurvey.Close();
                         }
-                        else
-                        {
-                            ftpSurvey.Connect(Globals.ftpServerIP);
-                        }
-
-                        ftpSurvey.Login(prodUser, prodPass);
-
-                        ftpSurvey.DeleteFile(surveyProdFile);
-
-                        ftpSurvey.Close();
+                    }
+                    catch (Exception ex)
+                    {
+                        removed = false;
+                        MessageBox.Show(ex.Message, "Survey Ribbon not removed");
                     }
                 } // cbProduction
 
 
-                MessageBox.Show("The Survey Ribbon file has been successfully removed from your documentation's folder(s).");
+                if (removed)
+                    MessageBox.Show("The Survey Ribbon file has been successfully removed from your documentation's folder(s).");
             } // Remove the files
         }
 
@@ -217,6 +244,7 @@ namespace PubAssist_FTP
 
             lblQ8.Visible = false;
             txtQ8.Visible = false;
+            cboQ8.Visible = false;
 
             lblQ9.Visible = false;
             txtQ9.Visible = false;
@@ -342,6 +370,7 @@ namespace PubAssist_FTP
 
                 lblQ8.Visible = false;
                 txtQ8.Visible = false;
+                cboQ8.Visible = false;
 
                 lblQ9.Visible = false;
                 txtQ9.Visible = false;
@@ -406,7 +435,7 @@ namespace PubAssist_FTP
             surveyFile += "                <label for=\"email\">1. Please enter your email address. </label>\r\n";
             surveyFile += "              </td>\r\n";
             surveyFile += "              <td>\r\n";
-            surveyFile += "                <input id=\"email\" name=\"email\" type=\"text\" placeholder=\"REQUIRED: Enter your email address.\" class=\"form-control input - md\">\r\n";
+            surveyFile += "                <input id=\"email\" name=\"email\" type=\"text\" placeholder=\"REQUIRED: Enter your email address.\" class=\"form-control input-md\">\r\n";
             surveyFile += "              </td>\r\n";
 
 
@@ -416,9 +445,9 @@ namespace PubAssist_FTP
 
                 surveyFile += "            <tr>\r\n";
                 surveyFile += "              <td>\r\n";
-                surveyFile += "                <label for=\"q2\">2. " + this.txtQ2.Text + " </label>\r\n";
+                surveyFile += "                <label for=\"q2\">2. " + System.Net.WebUtility.HtmlEncode(this.txtQ2.Text) + " </label>\r\n";
                 surveyFile += "                <input type=\"hidden\" name=\"q2\" value=\"";
-                surveyFile += this.txtQ2.Text + "\">\r\n";
+                surveyFile += System.Net.WebUtility.HtmlEncode(this.txtQ2.Text) + "\">\r\n";
                 surveyFile += "              </td>\r\n";
                 surveyFile += "              <td>\r\n";
 
@@ -480,9 +509,9 @@ namespace PubAssist_FTP
 
                 surveyFile += "            <tr>\r\n";
                 surveyFile += "              <td>\r\n";
-                surveyFile += "                <label for=\"q3\">3. " + this.txtQ3.Text + " </label>\r\n";
+                surveyFile += "                <label for=\"q3\">3. " + System.Net.WebUtility.HtmlEncode(this.txtQ3.Text) + " </label>\r\n";
                 surveyFile += "                <input type=\"hidden\" name=\"q3\" value=\"";
-                surveyFile += this.txtQ3.Text + "\">\r\n";
+                surveyFile += System.Net.WebUtility.HtmlEncode(this.txtQ3.Text) + "\">\r\n";
                 surveyFile += "              </td>\r\n";
                 surveyFile += "              <td>\r\n";
 
@@ -542,9 +571,9 @@ namespace PubAssist_FTP
 
                 surveyFile += "            <tr>\r\n";
                 surveyFile += "              <td>\r\n";
-                surveyFile += "                <label for=\"q4\">4. " + this.txtQ4.Text + " </label>\r\n";
+                surveyFile += "                <label for=\"q4\">4. " + System.Net.WebUtility.HtmlEncode(this.txtQ4.Text) + " </label>\r\n";
                 surveyFile += "                <input type=\"hidden\" name=\"q4\" value=\"";
-                surveyFile += this.txtQ4.Text + "\">\r\n";
+                surveyFile += System.Net.WebUtility.HtmlEncode(this.txtQ4.Text) + "\">\r\n";
                 surveyFile += "              </td>\r\n";
                 surveyFile += "              <td>\r\n";
 
@@ -604,9 +633,9 @@ namespace PubAssist_FTP
 
                 surveyFile += "            <tr>\r\n";
                 surveyFile += "              <td>\r\n";
-                surveyFile += "                <label for=\"q5\">5. " + this.txtQ5.Text + " </label>\r\n";
+                surveyFile += "                <label for=\"q5\">5. " + System.Net.WebUtility.HtmlEncode(this.txtQ5.Text) + " </label>\r\n";
                 surveyFile += "                <input type=\"hidden\" name=\"q5\" value=\"";
-                surveyFile += this.txtQ5.Text + "\">\r\n";
+                surveyFile += System.Net.WebUtility.HtmlEncode(this.txtQ5.Text) + "\">\r\n";
                 surveyFile += "              </td>\r\n";
                 surveyFile += "              <td>\r\n";
 
@@ -666,9 +695,9 @@ namespace PubAssist_FTP
 
                 surveyFile += "            <tr>\r\n";
                 surveyFile += "              <td>\r\n";
-                surveyFile += "                <label for=\"q6\">6. " + this.txtQ6.Text + " </label>\r\n";
+                surveyFile += "                <label for=\"q6\">6. " + System.Net.WebUtility.HtmlEncode(this.txtQ6.Text) + " </label>\r\n";
                 surveyFile += "                <input type=\"hidden\" name=\"q6\" value=\"";
-                surveyFile += this.txtQ6.Text + "\">\r\n";
+                surveyFile += System.Net.WebUtility.HtmlEncode(this.txtQ6.Text) + "\">\r\n";
                 surveyFile += "              </td>\r\n";
                 surveyFile += "              <td>\r\n";
 
@@ -728,9 +757,9 @@ namespace PubAssist_FTP
 
                 surveyFile += "            <tr>\r\n";
                 surveyFile += "              <td>\r\n";
-                surveyFile += "                <label for=\"q7\">7. " + this.txtQ7.Text + " </label>\r\n";
+                surveyFile += "                <label for=\"q7\">7. " + System.Net.WebUtility.HtmlEncode(this.txtQ7.Text) + " </label>\r\n";
                 surveyFile += "                <input type=\"hidden\" name=\"q7\" value=\"";
-                surveyFile += this.txtQ7.Text + "\">\r\n";
+                surveyFile += System.Net.WebUtility.HtmlEncode(this.txtQ7.Text) + "\">\r\n";
                 surveyFile += "              </td>\r\n";
                 surveyFile += "              <td>\r\n";
 
@@ -790,9 +819,9 @@ namespace PubAssist_FTP
 
                 surveyFile += "            <tr>\r\n";
                 surveyFile += "              <td>\r\n";
-                surveyFile += "                <label for=\"q8\">8. " + this.txtQ8.Text + " </label>\r\n";
+                surveyFile += "                <label for=\"q8\">8. " + System.Net.WebUtility.HtmlEncode(this.txtQ8.Text) + " </label>\r\n";
                 surveyFile += "                <input type=\"hidden\" name=\"q8\" value=\"";
-                surveyFile += this.txtQ8.Text + "\">\r\n";
+                surveyFile += System.Net.WebUtility.HtmlEncode(this.txtQ8.Text) + "\">\r\n";
                 surveyFile += "              </td>\r\n";
                 surveyFile += "              <td>\r\n";
 
@@ -852,9 +881,9 @@ namespace PubAssist_FTP
 
                 surveyFile += "            <tr>\r\n";
                 surveyFile += "              <td>\r\n";
-                surveyFile += "                <label for=\"q9\">9. " + this.txtQ9.Text + " </label>\r\n";
+                surveyFile += "                <label for=\"q9\">9. " + System.Net.WebUtility.HtmlEncode(this.txtQ9.Text) + " </label>\r\n";
                 surveyFile += "                <input type=\"hidden\" name=\"q9\" value=\"";
-                surveyFile += this.txtQ9.Text + "\">\r\n";
+                surveyFile += System.Net.WebUtility.HtmlEncode(this.txtQ9.Text) + "\">\r\n";
                 surveyFile += "              </td>\r\n";
                 surveyFile += "              <td>\r\n";
 
@@ -914,9 +943,9 @@ namespace PubAssist_FTP
 
                 surveyFile += "            <tr>\r\n";
                 surveyFile += "              <td>\r\n";
-                surveyFile += "                <label for=\"q10\">10. " + this.txtQ10.Text + " </label>\r\n";
+                surveyFile += "                <label for=\"q10\">10. " + System.Net.WebUtility.HtmlEncode(this.txtQ10.Text) + " </label>\r\n";
                 surveyFile += "                <input type=\"hidden\" name=\"q10\" value=\"";
-                surveyFile += this.txtQ10.Text + "\">\r\n";
+                surveyFile += System.Net.WebUtility.HtmlEncode(this.txtQ10.Text) + "\">\r\n";
                 surveyFile += "              </td>\r\n";
                 surveyFile += "              <td>\r\n";
 
@@ -992,7 +1021,7 @@ namespace PubAssist_FTP
 
             surveyFile += "          </table>\r\n";
             surveyFile += "        </fieldset>\r\n\r\n";
-            surveyFile += "        <input type=\"hidden\" id=\"txtApp\" name=\"app\" value=\"window.parent.$(\"#ug-name\").text()\" />\r\n";
+            surveyFile += "        <input type=\"hidden\" id=\"txtApp\" name=\"app\" value=\"window.parent.$('#ug-name').text()\" />\r\n";
             surveyFile += "        <script>\r\n";
             surveyFile += "          document.getElementById('txtApp').value = AppVal;\r\n";
             surveyFile += "          var AppVal = window.parent.$(\"#ug-name\").text()";
@@ -1038,7 +1067,7 @@ namespace PubAssist_FTP
                     }
                     else
                     {
-                        client.Connect(Globals.ftpServerIP);
+                        client.ConnectSSL(Globals.ftpServerIP);
                     }
                     client.Login("STAGING_FTP_USER", "STAGING_FTP_PASSWORD");
                     client.Upload(surveyStagingFile, lclStagingFile);
@@ -1056,7 +1085,7 @@ namespace PubAssist_FTP
                     }
                     else
                     {
-                        client.Connect(Globals.ftpServerIP);
+                        client.ConnectSSL(Globals.ftpServerIP);
                     }
                     client.Login("PRODUCTION_FTP_USER", "PRODUCTION_FTP_PASSWORD");
                     client.Upload(surveyProdFile, lclStagingFile);
@@ -1173,6 +1202,13 @@ namespace PubAssist_FTP
 
         private void trackBar1_Scroll(object sender, EventArgs e)
         {
+            if(this.chkDefaultSurvey.Checked == true)
+            {
+                int questions = this.trackBar1.Value;
+                this.chkDefaultSurvey.Checked = false;
+                this.trackBar1.Value = questions;
+            }
+
             this.toolTip1.SetToolTip(this.trackBar1, this.trackBar1.Value.ToString());
 
             foreach (Control c in tableLayoutPanel1.Controls)
@@ -1185,11 +1221,6 @@ namespace PubAssist_FTP
                 {
                     c.Visible = true;
                 }
-            }
-
-            if(this.chkDefaultSurvey.Checked == true)
-            {
-                this.chkDefaultSurvey.Checked = false;
             }
         }
 

@@ -1,7 +1,7 @@
 namespace PubAssist_FTP
 {
     /// <summary>
-    /// The form that toolStripBtnUpdate_ButtonClick (Main.4.cs) opens. The launcher update itself
+    /// The form that toolStripBtnUpdate_ButtonClick (Main.Profiles.cs) opens. The launcher update itself
     /// runs through Main's own update panel.
     /// </summary>
     public class Update : System.Windows.Forms.Form

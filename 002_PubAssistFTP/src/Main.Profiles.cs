@@ -338,8 +338,6 @@ namespace PubAssist_FTP
             toolStripGreeting.Text = greetingString;
 
             #region tabs
-            string pafProfile = DefaultProfilesPath;
-
             // Populate Publish Log
             try
             {
@@ -358,10 +356,10 @@ namespace PubAssist_FTP
 
             //Fill List with Users
             //Check if the user file is in the expected location
-            if (File.Exists(pafProfile))
+            if (File.Exists(DefaultProfilesPath))
             {
                 // The user file is found, so fill in the list
-                XDocument profileDoc = XDocument.Load(pafProfile);
+                XDocument profileDoc = XDocument.Load(DefaultProfilesPath);
 
                 // Descendants finds Profile elements at any depth. The same loop therefore reads
                 // the default file (a Profiles root with Profile children) and a single exported
@@ -866,7 +864,7 @@ namespace PubAssist_FTP
         private void splitPanel2_Collapsed(object sender, EventArgs e)
         {
             SplitterPanel sp = (SplitterPanel)sender;
-            MessageBox.Show(Convert.ToBoolean(!sp.Visible).ToString());
+            MessageBox.Show((!sp.Visible).ToString());
         }
 
         private void stagingToolStripMenuItem_Click(object sender, EventArgs e)

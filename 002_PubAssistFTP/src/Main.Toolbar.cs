@@ -257,7 +257,7 @@ namespace PubAssist_FTP
 
         private void wc_DownloadProgressChanged(object sender, System.Net.DownloadProgressChangedEventArgs e)
         {
-            progressBar1.Value = (int)e.ProgressPercentage;
+            progressBar1.Value = e.ProgressPercentage;
             if (progressBar1.Value == progressBar1.Maximum)
             {
                 progressBar1.Value = 0;

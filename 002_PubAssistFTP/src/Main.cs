@@ -472,8 +472,6 @@ namespace PubAssist_FTP
 
         private void BackupProfilesXmlFile()
         {
-            string source = DefaultProfilesPath;
-
             folderBrowserDialog1.Description = "Select a folder to store the backup.";
             // Rooting at MyComputer lets the tree start from the drives, so any local folder can
             // be chosen.
@@ -482,7 +480,7 @@ namespace PubAssist_FTP
             {
                 // The file name is fixed and overwrite is on, so an earlier backup in the same
                 // folder is replaced. Exceptions are not caught here and reach the caller.
-                System.IO.File.Copy(source, folderBrowserDialog1.SelectedPath + @"\profiles_paf.xml", true);
+                System.IO.File.Copy(DefaultProfilesPath, folderBrowserDialog1.SelectedPath + @"\profiles_paf.xml", true);
                 MessageBox.Show("Profiles successfully backed up to:  " + folderBrowserDialog1.SelectedPath,
                     "PubAssist FTP",
                     MessageBoxButtons.OK);

@@ -284,11 +284,9 @@ namespace PubAssist_FTP
             Clipboard.SetText(Globals.PathToSelectedPublish);
             string message = "The path to your transformation has been copied to the clipboard." + System.Environment.NewLine + System.Environment.NewLine + Globals.PathToSelectedPublish;
             string caption = "Publish path copied to clipboard";
-            MessageBoxButtons button = MessageBoxButtons.OK;
-            DialogResult result;
 
             // Displays the MessageBox.
-            result = MessageBox.Show(message, caption, button, MessageBoxIcon.Asterisk);
+            MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
         private void btnEmail_Click(object sender, EventArgs e)
@@ -565,7 +563,7 @@ namespace PubAssist_FTP
             // Progress is raised on the worker thread that runs the transfer, and controls may
             // only be touched on the UI thread. BeginInvoke queues the update without holding up
             // the transfer.
-            this.BeginInvoke((Delegate)new MethodInvoker(delegate
+            this.BeginInvoke(new MethodInvoker(delegate
             {
                 // Percentage is -1 when the library has no value. ProgressBar.Value throws
                 // ArgumentOutOfRangeException outside Minimum..Maximum (0 to 100 by default), so
@@ -581,7 +579,7 @@ namespace PubAssist_FTP
         {
             if (!this.IsHandleCreated)
                 return;
-            this.BeginInvoke((Delegate)new MethodInvoker(delegate
+            this.BeginInvoke(new MethodInvoker(delegate
             {
                 if ((int)e.Percentage > -1)  //E.percentage returns int -1 if no value specified, so this check is necessary.
                 {
@@ -595,7 +593,7 @@ namespace PubAssist_FTP
             // Once the window has been closed the publish goes on without it, with nothing to show.
             if (!this.IsHandleCreated)
                 return;
-            this.BeginInvoke((Delegate)new MethodInvoker(delegate
+            this.BeginInvoke(new MethodInvoker(delegate
             {
                 // Each entry is followed by a newline and then the current time, so every
                 // timestamp opens the line of the next entry and the first entry has none.
@@ -622,8 +620,7 @@ namespace PubAssist_FTP
             foreach (var email in Settings.Default.EmailRecipients)
             {
                 // Recipients are added after the designer's "Send email to" header and separator.
-                string Stringemail = email.ToString();
-                contextMenuEmails.Items.Add(Stringemail, Properties.Resources.SendEmail_16x);
+                contextMenuEmails.Items.Add(email, Properties.Resources.SendEmail_16x);
             }
             // The handler is attached once per Load, so each menu click opens one mail item.
             contextMenuEmails.ItemClicked += new ToolStripItemClickedEventHandler(this.contextMenuEmails_ItemClicked);
@@ -1048,13 +1045,11 @@ namespace PubAssist_FTP
 
         private void UpdatePublishLog()
         {
-            string LogFileLocation = (Globals.PublishLogPath);
-
             // The whole on-screen log is appended, framed by separator lines. Entries still queued
             // by Log may not be included yet.
             string item = System.Environment.NewLine + System.Environment.NewLine + "=========================================" + System.Environment.NewLine + txtLog.Text + System.Environment.NewLine + "=========================================" + System.Environment.NewLine;
 
-            File.AppendAllText(LogFileLocation, item);
+            File.AppendAllText(Globals.PublishLogPath, item);
         }
 
         private void UploadFromTempToProd()

@@ -182,7 +182,7 @@ namespace PubAssist_FTP
             tb.Lines = tb.Lines.Where(line => !line.Contains(Token)).ToArray();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void Main_Load(object sender, EventArgs e)
         {
             // Give user another chance to update profiles.
             if (File.Exists(DefaultProfilesPath))
@@ -367,13 +367,13 @@ namespace PubAssist_FTP
                 // because a missing one makes Element return null and Value throw.
                 foreach (XElement userElement in profileDoc.Descendants("Profile"))
                 {
-                    ListViewItem arrItems = new ListViewItem(new string[]
+                    ListViewItem profileItem = new ListViewItem(new string[]
                         { userElement.Element("Name").Value,
                           userElement.Element("Source").Value,
                           userElement.Element("Server").Value
                           });
 
-                    lstProfiles1.Items.Add(arrItems);
+                    lstProfiles1.Items.Add(profileItem);
 
                 }
             }
@@ -442,14 +442,14 @@ namespace PubAssist_FTP
                 // file. The whole list is then saved back, so the import persists.
                 foreach (XElement userElement in doc.Descendants("Profile"))
                 {
-                    ListViewItem arrItems = new ListViewItem(new string[]
+                    ListViewItem profileItem = new ListViewItem(new string[]
                         { userElement.Element("Name").Value,
                           userElement.Element("Source").Value,
                           userElement.Element("Server").Value
                           });
 
 
-                    lstProfiles1.Items.Add(arrItems);
+                    lstProfiles1.Items.Add(profileItem);
                     // When the file holds several profiles, the confirmation message names only
                     // the last one read.
                     Globals.ImportedProfileName = userElement.Element("Name").Value;
@@ -532,14 +532,14 @@ namespace PubAssist_FTP
                 // checked, before the whole list is saved.
                 foreach (XElement userElement in doc.Descendants("Profile"))
                 {
-                    ListViewItem arrItems = new ListViewItem(new string[]
+                    ListViewItem profileItem = new ListViewItem(new string[]
                         { userElement.Element("Name").Value,
                           userElement.Element("Source").Value,
                           userElement.Element("Server").Value
                           });
 
 
-                    lstProfiles1.Items.Add(arrItems);
+                    lstProfiles1.Items.Add(profileItem);
 
                 }
 
@@ -564,14 +564,14 @@ namespace PubAssist_FTP
 
                 foreach (XElement userElement in doc.Descendants("Profile"))
                 {
-                    ListViewItem arrItems = new ListViewItem(new string[]
+                    ListViewItem profileItem = new ListViewItem(new string[]
                         { userElement.Element("Name").Value,
                           userElement.Element("Source").Value,
                           userElement.Element("Server").Value
                           });
 
 
-                    lstProfiles1.Items.Add(arrItems);
+                    lstProfiles1.Items.Add(profileItem);
 
                 }
 
@@ -748,14 +748,14 @@ namespace PubAssist_FTP
 
                     foreach (XElement userElement in doc.Descendants("Profile"))
                     {
-                        ListViewItem arrItems = new ListViewItem(new string[]
+                        ListViewItem profileItem = new ListViewItem(new string[]
                             { userElement.Element("Name").Value,
                               userElement.Element("Source").Value,
                               userElement.Element("Server").Value
                               });
 
 
-                        lstProfiles1.Items.Add(arrItems);
+                        lstProfiles1.Items.Add(profileItem);
 
                     }
 
@@ -803,14 +803,14 @@ namespace PubAssist_FTP
 
                     foreach (XElement userElement in doc.Descendants("Profile"))
                     {
-                        ListViewItem arrItems = new ListViewItem(new string[]
+                        ListViewItem profileItem = new ListViewItem(new string[]
                             { userElement.Element("Name").Value,
                               userElement.Element("Source").Value,
                               userElement.Element("Server").Value
                               });
 
 
-                        lstProfiles1.Items.Add(arrItems);
+                        lstProfiles1.Items.Add(profileItem);
 
                     }
 

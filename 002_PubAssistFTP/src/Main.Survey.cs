@@ -663,13 +663,13 @@ namespace PubAssist_FTP
             // from the selected profile's production folder, so switching profile changes where
             // the page lands on the server. The fixed name means each upload replaces the previous
             // survey.php there.
-            var localPath = Globals.SelectedProfileProdFolder + "\\" + "survey.php";
+            var remotePath = Globals.SelectedProfileProdFolder + "\\" + "survey.php";
             // The page is written here before any upload starts. The uploads read this file, so
             // the write must stay ahead of both FTP blocks.
-            var destination = Globals.UserDocsPath + "\\" + "survey.php"; ;
+            var localFile = Globals.UserDocsPath + "\\" + "survey.php";
 
             // Create StreamWriter object to write file first
-            StreamWriter sw = new StreamWriter(destination);
+            StreamWriter sw = new StreamWriter(localFile);
             // Writing to StreamWriter object using StringBuilder object
             sw.WriteLine(surveyBuilder);
             // Close object after writing to file
@@ -699,8 +699,8 @@ namespace PubAssist_FTP
                     client.Login("<STAGING_FTP_USER>", "<STAGING_FTP_PASSWORD>");
                     // Ftp.Upload takes the remote path first and the local file second. So the
                     // file sent is the one just written to the documents folder, and it is stored
-                    // on the server under the profile's production-folder path held in localPath.
-                    client.Upload(localPath, destination);
+                    // on the server under the profile's production-folder path held in remotePath.
+                    client.Upload(remotePath, localFile);
                     client.Close();
                 }
             }
@@ -721,7 +721,7 @@ namespace PubAssist_FTP
                     // Same server address and connection as staging. Only this login
                     // differs, so it alone decides which account receives the file.
                     client.Login("<PRODUCTION_FTP_USER>", "<PRODUCTION_FTP_PASSWORD>");
-                    client.Upload(localPath, destination);
+                    client.Upload(remotePath, localFile);
                     client.Close();
                 }
             }

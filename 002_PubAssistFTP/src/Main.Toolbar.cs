@@ -248,9 +248,9 @@ namespace PubAssist_FTP
             progressBar1.Visible = false;
             if (e.Error == null)
             {
-                Process fhOrgChartPro = new Process();
-                fhOrgChartPro.StartInfo.FileName = Globals.dlFilename;
-                fhOrgChartPro.Start();
+                Process setupProcess = new Process();
+                setupProcess.StartInfo.FileName = Globals.dlFilename;
+                setupProcess.Start();
                 this.Close();
             }
         }

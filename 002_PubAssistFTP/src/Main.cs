@@ -511,9 +511,9 @@ namespace PubAssist_FTP
                 Console.WriteLine("An error occurred: '{0}'", ex);
                 // Any exception from the backup lands here, not only permission errors, but the
                 // message always suggests choosing another location.
-                string ErrStr1 = "The Profiles list cannot be saved to the selected location. You may have attempted to save in a location to which you do not have permission." + Environment.NewLine + Environment.NewLine + "Select a new location and try again.";
-                string ErrStr2 = "Error saving Profiles backup";
-                MessageBox.Show(ErrStr1, ErrStr2, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                string errorMessage = "The Profiles list cannot be saved to the selected location. You may have attempted to save in a location to which you do not have permission." + Environment.NewLine + Environment.NewLine + "Select a new location and try again.";
+                string errorTitle = "Error saving Profiles backup";
+                MessageBox.Show(errorMessage, errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -536,9 +536,9 @@ namespace PubAssist_FTP
             catch (Exception ex)
             {
                 Console.WriteLine("An error occurred: '{0}'", ex);
-                string ErrStr1 = "The Profiles list cannot be saved to the selected location. You may have attempted to save in a location to which you do not have permission." + Environment.NewLine + Environment.NewLine + "Select a new location and try again.";
-                string ErrStr2 = "Error saving Profiles backup";
-                MessageBox.Show(ErrStr1, ErrStr2, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                string errorMessage = "The Profiles list cannot be saved to the selected location. You may have attempted to save in a location to which you do not have permission." + Environment.NewLine + Environment.NewLine + "Select a new location and try again.";
+                string errorTitle = "Error saving Profiles backup";
+                MessageBox.Show(errorMessage, errorTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -610,7 +610,7 @@ namespace PubAssist_FTP
         private void btnAddProfile1_Click(object sender, EventArgs e)
         {
             string profileNameNoticeText = "You must provide a name for the Profile.";
-            string profileNameNoticeTitle = "You must provide a Source folder for the Profile.";
+            string profileSourceNoticeText = "You must provide a Source folder for the Profile.";
             string profileServerNoticeText = "You must provide a server folder for the Profile.";
 
             // The fields are checked in order and only the first missing one is reported. Only an
@@ -621,7 +621,7 @@ namespace PubAssist_FTP
             }
             else if (txtProfileSource.Text == "")
             {
-                MessageBox.Show(profileNameNoticeTitle, "PubAssist FTP", MessageBoxButtons.OK);
+                MessageBox.Show(profileSourceNoticeText, "PubAssist FTP", MessageBoxButtons.OK);
             }
             else if (txtServerFolder.Text == "")
             {

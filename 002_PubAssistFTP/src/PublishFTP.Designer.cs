@@ -85,7 +85,7 @@ namespace PubAssist_FTP
             this.btnCancelClose.TabIndex = 3;
             this.btnCancelClose.Text = "Close";
             this.btnCancelClose.UseVisualStyleBackColor = true;
-            this.btnCancelClose.Click += new System.EventHandler(this.button1_Click);
+            this.btnCancelClose.Click += new System.EventHandler(this.btnCancelClose_Click);
             //
             // listSourceFiles
             //

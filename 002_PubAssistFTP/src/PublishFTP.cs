@@ -146,25 +146,25 @@ namespace PubAssist_FTP
         public void PlayCompletionSound()
         {
             // Create a simple sound player
-            Stream player = null;
+            Stream sound = null;
             if (Properties.Settings.Default.Sound == 0)
             {
-                player = Properties.Resources.snd_ding;
+                sound = Properties.Resources.snd_ding;
             }
             if (Properties.Settings.Default.Sound == 1)
             {
-                player = Properties.Resources.snd_done;
+                sound = Properties.Resources.snd_done;
             }
             if (Properties.Settings.Default.Sound == 2)
             {
-                player = Properties.Resources.snd_musicbox;
+                sound = Properties.Resources.snd_musicbox;
             }
             if (Properties.Settings.Default.Sound == 3)
             {
-                player = Properties.Resources.snd_twotone;
+                sound = Properties.Resources.snd_twotone;
             }
-            var sound = new SoundPlayer(player);
-            sound.Play();
+            var player = new SoundPlayer(sound);
+            player.Play();
         }
 
         /// <summary>
@@ -299,7 +299,7 @@ namespace PubAssist_FTP
             contextMenuEmails.Show(System.Windows.Forms.Control.MousePosition);
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnCancelClose_Click(object sender, EventArgs e)
         {
             // Both states close the form; the text only shows whether the publish has finished.
             if (btnCancelClose.Text == "Cancel")

@@ -1042,14 +1042,14 @@ namespace PubAssist_FTP
 
             string surveyProdFile = null;
             string surveyStagingFile = null;
-            string lclStagingFile = null;
+            string localSurveyFile = null;
 
             surveyProdFile = Globals.SelectedProfileProdFolder + @"\survey.php";
             surveyStagingFile = Globals.SelectedProfileStagingFolder + @"\survey.php";
-            lclStagingFile = Application.StartupPath + @"\survey.php";
+            localSurveyFile = Application.StartupPath + @"\survey.php";
 
 
-            StreamWriter surveyStreamWriter = new StreamWriter(lclStagingFile);
+            StreamWriter surveyStreamWriter = new StreamWriter(localSurveyFile);
             surveyStreamWriter.WriteLine(surveyFile);
             surveyStreamWriter.Close();
 
@@ -1070,7 +1070,7 @@ namespace PubAssist_FTP
                         client.ConnectSSL(Globals.ftpServerIP);
                     }
                     client.Login("STAGING_FTP_USER", "STAGING_FTP_PASSWORD");
-                    client.Upload(surveyStagingFile, lclStagingFile);
+                    client.Upload(surveyStagingFile, localSurveyFile);
                     client.Close();
                 }
             }
@@ -1088,7 +1088,7 @@ namespace PubAssist_FTP
                         client.ConnectSSL(Globals.ftpServerIP);
                     }
                     client.Login("PRODUCTION_FTP_USER", "PRODUCTION_FTP_PASSWORD");
-                    client.Upload(surveyProdFile, lclStagingFile);
+                    client.Upload(surveyProdFile, localSurveyFile);
                     client.Close();
                 }
             }

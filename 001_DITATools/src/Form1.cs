@@ -286,23 +286,23 @@ namespace DITA_Tools
 
         private void enableDriveOnWindowsStartupToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string targetfolder = Globals.Startupfolder + "\\SelvoTixVD.bat";
+            string targetFile = Globals.Startupfolder + "\\SelvoTixVD.bat";
 
-            string SourceDir = Application.StartupPath + "\\SelvoTixVD.bat";
-            string fileName = Path.GetFileName(SourceDir);
+            string sourceFile = Application.StartupPath + "\\SelvoTixVD.bat";
+            string fileName = Path.GetFileName(sourceFile);
 
             if (enableDriveOnWindowsStartupToolStripMenuItem.Checked == true)
             {
                 try
                 {
-                    if (System.IO.File.Exists(targetfolder))
+                    if (System.IO.File.Exists(targetFile))
                     {
                         Console.Write("Deleting bat file");
-                        System.IO.File.Delete(targetfolder);
+                        System.IO.File.Delete(targetFile);
                     }
                     //Overwrite startup folder with SelvoTixVD.bat
 
-                    System.IO.File.Copy(SourceDir, Globals.Startupfolder + "\\" + fileName);
+                    System.IO.File.Copy(sourceFile, Globals.Startupfolder + "\\" + fileName);
                     enableDriveOnWindowsStartupToolStripMenuItem.Checked = true;
                     enableVirtualDriveAtWindowsStartupToolStripMenuItem.Checked = true;
                     Settings.Default.StartWithWindows = true;
@@ -318,9 +318,9 @@ namespace DITA_Tools
             }
             else
             {
-                if (System.IO.File.Exists(targetfolder))
+                if (System.IO.File.Exists(targetFile))
                 {
-                    System.IO.File.Delete(targetfolder);
+                    System.IO.File.Delete(targetFile);
                 }
 
                 enableDriveOnWindowsStartupToolStripMenuItem.Checked = false;
@@ -970,9 +970,9 @@ namespace DITA_Tools
             }
             progressBar1.Visible = false;
 
-            System.Diagnostics.Process main = new System.Diagnostics.Process();
-            main.StartInfo.FileName = Globals.dlFilename;
-            main.Start();
+            System.Diagnostics.Process setupProcess = new System.Diagnostics.Process();
+            setupProcess.StartInfo.FileName = Globals.dlFilename;
+            setupProcess.Start();
             this.Close();
         }
 
